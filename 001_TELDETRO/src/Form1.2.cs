@@ -385,6 +385,40 @@ namespace TELDETRO
 
             }
 		}
+		/// <summary>
+		/// Takes the map size from the X and Y combos (index i holds i + 1), reallocating the map
+		/// when it changed, and checks that the parameter boxes hold numbers. Returns 0, after a
+		/// message, when one does not.
+		/// </summary>
+		private int getTrainingParametters()
+		{
+			int new_x_neurons=cboNumberOfXNeurons.SelectedIndex+1;
+			int new_y_neurons=cboNumberOfYNeurons.SelectedIndex+1;
+			if (new_x_neurons!=x_neurons || new_y_neurons!=y_neurons)
+			{
+				x_neurons=new_x_neurons;
+				y_neurons=new_y_neurons;
+				initialize_arays();
+			}
+			try
+			{
+				Convert.ToDouble(txtSigmaMax.Text);
+				Convert.ToDouble(txtSigmaMin.Text);
+				Convert.ToDouble(txtSigmaDecreasingRate.Text);
+				Convert.ToDouble(txtInhibit.Text);
+				Convert.ToDouble(txtLearningRateMin.Text);
+				Convert.ToDouble(txtLearningRateMax.Text);
+				Convert.ToInt32(txtIteration.Text);
+			}
+			catch
+			{
+				if (blnVietnamese) MessageBox.Show("Các tham số học phải là số","Tham số học",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				else if (blnJapanese) MessageBox.Show("学習パラメーターは数値でなければならない","パラメーター",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				else MessageBox.Show("The training parameters must be numbers","Training Parameters",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return 0;
+			}
+			return 1;
+		}
 		private void btnTraining_Click(object sender, System.EventArgs e)
 		{
 			if (getTrainingParametters() >0)

@@ -345,6 +345,8 @@ namespace TELDETRO
 		{
 			string c;
 			string sConfigFileName;
+			// The map size is kept here and selected once the combos below are refilled.
+			int iXNeurons, iYNeurons;
 			try
 			{
 				sConfigFileName = Environment.CurrentDirectory + "\\som_config.txt";
@@ -424,12 +426,12 @@ namespace TELDETRO
 				c = c[c.Length - 5].ToString() + c[c.Length - 4].ToString() + c[c.Length - 3].ToString() + c[c.Length - 2].ToString() + c[c.Length - 1].ToString();
 				c = System.Convert.ToDouble(c).ToString();
 				// The combo items start at 1, so a size of n is index n - 1.
-				cboNumberOfXNeurons.SelectedIndex = System.Convert.ToInt16(c) - 1;
+				iXNeurons = System.Convert.ToInt16(c) - 1;
 				//read column size
 				c = m_objInput.ReadLine();
 				c = c[c.Length - 5].ToString() + c[c.Length - 4].ToString() + c[c.Length - 3].ToString() + c[c.Length - 2].ToString() + c[c.Length - 1].ToString();
 				c = System.Convert.ToDouble(c).ToString();
-				cboNumberOfYNeurons.SelectedIndex = System.Convert.ToInt16(c) - 1;
+				iYNeurons = System.Convert.ToInt16(c) - 1;
 
 				m_objInput.Close();
 			}
@@ -453,8 +455,8 @@ namespace TELDETRO
 				txtLearningRateMin.Text = "0.1";
 				txtIteration.Text = "20";
 				txtInhibit.Text = "1.0";
-				cboNumberOfXNeurons.SelectedIndex = 19;
-				cboNumberOfYNeurons.SelectedIndex = 19;
+				iXNeurons = 19;
+				iYNeurons = 19;
 				chkContinueWeights.Checked = false;
 			}
 			// The combo lists are refilled from the maxima, 1..max, so each index i holds the
@@ -474,6 +476,8 @@ namespace TELDETRO
 			{
 				cboNumberOfYNeurons.Items.Add(i);
 			}
+			cboNumberOfXNeurons.SelectedIndex = iXNeurons;
+			cboNumberOfYNeurons.SelectedIndex = iYNeurons;
 			// Index 1 selects 2 inputs.
 			cboNumberOfInputs.SelectedIndex = 1;
 			chkContinueWeights.Checked = false;

@@ -671,6 +671,22 @@ namespace TELDETRO
         }
 
         /// <summary>
+        /// The distance between the weight vectors of the neurons at grid positions (x1, y1) and
+        /// (x2, y2): the sum of squared differences by SSE, that sum divided by the number of
+        /// inputs by MSE.
+        /// </summary>
+        private float DistanceTwoNeurons(int x1, int y1, int x2, int y2)
+        {
+            int pos1 = y1 * x_neurons + x1;
+            int pos2 = y2 * x_neurons + x2;
+            float dist = 0;
+            for (int i = 0; i < intNumberOfInput; i++)
+                dist = dist + (float)Math.Pow(neuron[pos1].weights[i] - neuron[pos2].weights[i], 2);
+            if (radShowDistanceBySSE.Checked) return dist;
+            return dist / intNumberOfInput;
+        }
+
+        /// <summary>
         /// This is the Euclidean distance between the weight vectors of two neurons, divided by the
         /// number of inputs. It returns 0 when there are no inputs, to avoid dividing by zero.
         /// Example with 2 inputs, weights (0,0) and (3,4): sqrt(25)/2 = 2.5.

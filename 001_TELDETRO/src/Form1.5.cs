@@ -375,6 +375,44 @@ namespace TELDETRO
 			redraw_output();
 		}
 
+		/// <summary>
+		/// The square map's twin of DrawConnectionHexa: draws on bmpOutput a line from the clicked
+		/// neuron's tile centre to each other winning neuron whose distance is above 0 and below
+		/// the threshold.
+		/// </summary>
+		private void DrawConnection(int neuron_x, int neuron_y)
+		{
+			int i, j, neuron_n, neuron_n_2;
+			int intX1, intY1, intX2, intY2;
+			double fDistance, distance_threshold;
+			Font fontLabel = new Font("Arial", Convert.ToInt32(10.0 / fScaleX));
+			Pen penDrawDistanceLine = new Pen(colorDistanceLine, 2);
+			neuron_n = neuron_x + neuron_y * x_neurons;
+			intX1 = neuron_x * intNeuronWidth + intNeuronWidth / 2;
+			intY1 = neuron_y * intNeuronHeight + intNeuronHeight / 2;
+			distance_threshold = Convert.ToDouble(scrMinDistance.Value) / 1000;
+			Graphics gr = Graphics.FromImage(bmpOutput);
+			for (j = 0; j < y_neurons; j++)
+			{
+				for (i = 0; i < x_neurons; i++)
+				{
+					neuron_n_2 = j * x_neurons + i;
+					if (win_table[neuron_n, 0] != -1 && win_table[neuron_n_2, 0] != -1 && neuron_n != neuron_n_2)
+					{
+						fDistance = DistanceTwoNeurons(neuron_x, neuron_y, i, j);
+						if (fDistance > 0 && fDistance < distance_threshold)
+						{
+							intX2 = i * intNeuronWidth + intNeuronWidth / 2;
+							intY2 = j * intNeuronHeight + intNeuronHeight / 2;
+							gr.DrawLine(penDrawDistanceLine, intX1, intY1, intX2, intY2);
+							gr.DrawString(string.Format("{0:##,0.000}", fDistance), fontLabel, Brushes.Red, intX2 - 40, intY2);
+						}
+					}
+				}
+			}
+			gr.Dispose();
+		}
+
 		private void DrawConnectionHexa(int neuron_x, int neuron_y)
 		{
 			int i, j, neuron_n, neuron_1, neuron_2, neuron_n_2;
