@@ -588,10 +588,26 @@ namespace TELDETRO
 				// The scroll bar is 1-based, from 1 to the number of samples. Its handler
 				// subtracts 1 to get the row index.
 				hScrollBarSelectTrainingData.Maximum = intMaxOfTrainingSet;
+				find_data_range();
 				LoadDataSet(0);
 			}
 			
 		}
+		/// <summary>
+		/// Sets data_max and data_min, the sample chart's axis range, to the largest and smallest
+		/// input value of the loaded data.
+		/// </summary>
+		private void find_data_range()
+		{
+			data_max = fTrainingSetIn[0, 0];
+			data_min = fTrainingSetIn[0, 0];
+			foreach (float value in fTrainingSetIn)
+			{
+				data_max = fMax(data_max, value);
+				data_min = fMin(data_min, value);
+			}
+		}
+
 		private void LoadDataSet(int intIndex)
 		{
 			string sStringID;

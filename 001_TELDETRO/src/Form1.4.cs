@@ -320,6 +320,169 @@ namespace TELDETRO
             redraw_output();
         }
 
+        private void btnNormalization_Click(object sender, EventArgs e)
+        {
+            int i, k;
+            // Each input is normalized over all samples: MinMax to 0..1, ZScore to mean 0 and
+            // standard deviation 1. A constant input becomes 0.
+            for (i = 0; i < intNumberOfInput; i++)
+            {
+                float mean = 0, deviation = 0;
+                float max = fTrainingSetIn[0, i], min = fTrainingSetIn[0, i];
+                for (k = 0; k < intMaxOfTrainingSet; k++)
+                {
+                    mean = mean + fTrainingSetIn[k, i];
+                    max = fMax(max, fTrainingSetIn[k, i]);
+                    min = fMin(min, fTrainingSetIn[k, i]);
+                }
+                mean = mean / intMaxOfTrainingSet;
+                for (k = 0; k < intMaxOfTrainingSet; k++)
+                    deviation = deviation + (fTrainingSetIn[k, i] - mean) * (fTrainingSetIn[k, i] - mean);
+                deviation = (float)Math.Sqrt(deviation / intMaxOfTrainingSet);
+                for (k = 0; k < intMaxOfTrainingSet; k++)
+                {
+                    if ((NormalizationFunction)cboNormalizeFunction.SelectedIndex == NormalizationFunction.MinMax)
+                        fTrainingSetIn[k, i] = (max > min) ? (fTrainingSetIn[k, i] - min) / (max - min) : 0;
+                    else
+                        fTrainingSetIn[k, i] = (deviation > 0) ? (fTrainingSetIn[k, i] - mean) / deviation : 0;
+                }
+            }
+            find_data_range();
+            hScrollBarSelectTrainingData_ValueChanged(sender, e);
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            // Input 0 against input 1, or the sample index against input 0 when there is one input.
+            Steema.TeeChart.Styles.Points points = new Steema.TeeChart.Styles.Points();
+            tChartInputVisual.AutoRepaint = false;
+            tChartInputVisual.Series.Clear();
+            tChartInputVisual.Series.Add(points);
+            for (int k = 0; k < intMaxOfTrainingSet; k++)
+            {
+                if (intNumberOfInput > 1) points.Add(fTrainingSetIn[k, 0], fTrainingSetIn[k, 1]);
+                else points.Add(k, fTrainingSetIn[k, 0]);
+            }
+            tChartInputVisual.AutoRepaint = true;
+            tChartInputVisual.Refresh();
+        }
+
+        private void chk3DInputVisualization_CheckedChanged(object sender, EventArgs e)
+        {
+            tChartInputVisual.Aspect.View3D = chk3DInputVisualization.Checked;
+        }
+
+        private void chkMSE3D_CheckedChanged(object sender, EventArgs e)
+        {
+            tChart.Aspect.View3D = chkMSE3D.Checked;
+        }
+
+        private void chkActivated3D_CheckedChanged(object sender, EventArgs e)
+        {
+            tChart_hat.Aspect.View3D = chkActivated3D.Checked;
+        }
+
+        private void btnSetDefault_Click(object sender, EventArgs e)
+        {
+            LoadNNConfig();
+        }
+
+        /// <summary>
+        /// Asks for a text file to save to; returns "" when the dialog is cancelled.
+        /// </summary>
+        private string AskSaveTextFile()
+        {
+            SaveFileDialog objFileDialog = new SaveFileDialog();
+            objFileDialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+            objFileDialog.RestoreDirectory = true;
+            if (objFileDialog.ShowDialog() != DialogResult.OK) return "";
+            return objFileDialog.FileName;
+        }
+
+        private void btnSaveWeightToText_Click(object sender, EventArgs e)
+        {
+            // One line per neuron: x, y and its weights, tab-separated.
+            string file_name = AskSaveTextFile();
+            if (file_name == "") return;
+            m_objOutput = new StreamWriter(file_name, false);
+            for (int y = 0; y < y_neurons; y++)
+                for (int x = 0; x < x_neurons; x++)
+                {
+                    string line = x.ToString() + "\t" + y.ToString();
+                    for (int k = 0; k < intNumberOfInput; k++)
+                        line = line + "\t" + neuron[y * x_neurons + x].weights[k].ToString();
+                    m_objOutput.WriteLine(line);
+                }
+            m_objOutput.Close();
+        }
+
+        private void btnSaveError_Click(object sender, EventArgs e)
+        {
+            // One line per epoch: epoch, error, neighbourhood radius and learning rate.
+            string file_name = AskSaveTextFile();
+            if (file_name == "") return;
+            m_objOutput = new StreamWriter(file_name, false);
+            for (int i = 0; i < TrainingError.Count; i++)
+                m_objOutput.WriteLine(i.ToString() + "\t" + TrainingError[i].ToString() + "\t" + NeughborDistance[i].ToString() + "\t" + LearningRate[i].ToString());
+            m_objOutput.Close();
+        }
+
+        private void btnRefreshOutputTable_Click(object sender, EventArgs e)
+        {
+            display_grid();
+            display_win_table();
+        }
+
+        private void btnSaveOutputTable_Click(object sender, EventArgs e)
+        {
+            // The shown table, tab-separated, after a line of its column names.
+            string file_name = AskSaveTextFile();
+            if (file_name == "") return;
+            m_objOutput = new StreamWriter(file_name, false);
+            string line = "";
+            foreach (System.Data.DataColumn column in myTable.Columns)
+                line = line + column.ColumnName + "\t";
+            m_objOutput.WriteLine(line.TrimEnd('\t'));
+            foreach (System.Data.DataRow row in myTable.Rows)
+                m_objOutput.WriteLine(string.Join("\t", row.ItemArray));
+            m_objOutput.Close();
+        }
+
+        private void scrScale_ValueChanged(object sender, EventArgs e)
+        {
+            redraw_output();
+        }
+
+        private void scrMinDistance_ValueChanged(object sender, EventArgs e)
+        {
+            // The twin of txtMinDistance_TextChanged: the bar holds the distance times 1000.
+            txtMinDistance.Text = (scrMinDistance.Value / 1000.0).ToString();
+        }
+
+        private void chkOutputOption_CheckedChanged(object sender, EventArgs e)
+        {
+            grpSaveOputputOption.Visible = chkOutputOption.Checked;
+        }
+
+        private void radViewLeftBottom_CheckedChanged(object sender, EventArgs e)
+        {
+            // The detailed neuron is shown in the left-bottom or the right-top corner of the map.
+            if (radViewLeftBottom.Checked)
+                pictViewNeuron.Location = new Point(PictOutBox.Left + 1, PictOutBox.Bottom - pictViewNeuron.Height - 1);
+            else
+                pictViewNeuron.Location = new Point(PictOutBox.Right - pictViewNeuron.Width - 1, PictOutBox.Top + 1);
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabControl.SelectedTab = (TabPage)grpAbout.Parent;
+        }
+
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+            CreateSample();
+        }
+
         /// <summary>
         /// This writes three tab-separated test files with 100 rows each, in 1, 2 and 3 dimensions.
         /// There are 5 groups of 20 rows, labelled "L&lt;group&gt;.&lt;index&gt;". Within a group,
@@ -426,20 +589,23 @@ namespace TELDETRO
                 }
             }
             // The files are written to the current working directory and overwrite any existing
-            // copies.
+            // copies. Each starts with a header line, which loading skips.
             m_objOutput = new StreamWriter("number_1d_100.txt", false);
+            m_objOutput.WriteLine("Index\tX0\tLabel");
             for (j = 0; j < 100; j++)
             {
                 m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + d[j].ToString());
             }
             m_objOutput.Close();
             m_objOutput = new StreamWriter("number_2d_100.txt", false);
+            m_objOutput.WriteLine("Index\tX0\tX1\tLabel");
             for (j = 0; j < 100; j++)
             {
                 m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + b[j].ToString() + "\t" + d[j].ToString());
             }
             m_objOutput.Close();
             m_objOutput = new StreamWriter("number_3d_100.txt", false);
+            m_objOutput.WriteLine("Index\tX0\tX1\tX2\tLabel");
             for (j = 0; j < 100; j++)
             {
                 m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + b[j].ToString()+ "\t" + c[j].ToString()+ "\t" + d[j].ToString());

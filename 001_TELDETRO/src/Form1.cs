@@ -298,6 +298,7 @@ namespace TELDETRO {
             this.optionsToolStripMenuItem = new System.Windows.Forms.MenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.MenuItem();
             this.languageToolStripMenuItem = new System.Windows.Forms.MenuItem();
+            this.menuItem1 = new System.Windows.Forms.MenuItem();
             this.englishToolStripMenuItem = new System.Windows.Forms.MenuItem();
             this.japaneseToolStripMenuItem = new System.Windows.Forms.MenuItem();
             this.vietnameseToolStripMenuItem = new System.Windows.Forms.MenuItem();
@@ -447,17 +448,23 @@ namespace TELDETRO {
             // 
             // optionsToolStripMenuItem
             // 
-            this.optionsToolStripMenuItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.languageToolStripMenuItem});
+            this.optionsToolStripMenuItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.languageToolStripMenuItem, this.menuItem1});
             this.optionsToolStripMenuItem.Text = "Options";
             // 
             // aboutToolStripMenuItem
             // 
             this.aboutToolStripMenuItem.Text = "About, Readme First";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // languageToolStripMenuItem
             // 
             this.languageToolStripMenuItem.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {this.englishToolStripMenuItem, this.japaneseToolStripMenuItem, this.vietnameseToolStripMenuItem});
             this.languageToolStripMenuItem.Text = "Languages";
+            // 
+            // menuItem1
+            // 
+            this.menuItem1.Text = "Create Sample Data";
+            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
             // 
             // englishToolStripMenuItem
             // 
@@ -591,6 +598,7 @@ namespace TELDETRO {
             this.btnNormalization.Size = new System.Drawing.Size(115, 26);
             this.btnNormalization.Text = "Normalize";
             this.btnNormalization.Enabled = false;
+            this.btnNormalization.Click += new System.EventHandler(this.btnNormalization_Click);
             // 
             // grpAbout
             // 
@@ -864,6 +872,7 @@ namespace TELDETRO {
             this.btnSetDefault.Name = "btnSetDefault";
             this.btnSetDefault.Size = new System.Drawing.Size(295, 30);
             this.btnSetDefault.Text = "Set Default Value";
+            this.btnSetDefault.Click += new System.EventHandler(this.btnSetDefault_Click);
             // 
             // grpNeighborFunctions
             // 
@@ -918,6 +927,7 @@ namespace TELDETRO {
             this.chkActivated3D.Name = "chkActivated3D";
             this.chkActivated3D.Size = new System.Drawing.Size(100, 20);
             this.chkActivated3D.Text = "3D";
+            this.chkActivated3D.CheckedChanged += new System.EventHandler(this.chkActivated3D_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -984,6 +994,7 @@ namespace TELDETRO {
             this.btnSaveWeightToText.Name = "btnSaveWeightToText";
             this.btnSaveWeightToText.Size = new System.Drawing.Size(150, 48);
             this.btnSaveWeightToText.Text = "Save Weights to Text File";
+            this.btnSaveWeightToText.Click += new System.EventHandler(this.btnSaveWeightToText_Click);
             // 
             // btnSaveError
             // 
@@ -991,6 +1002,7 @@ namespace TELDETRO {
             this.btnSaveError.Name = "btnSaveError";
             this.btnSaveError.Size = new System.Drawing.Size(150, 48);
             this.btnSaveError.Text = "Save MSE Graph to Text File";
+            this.btnSaveError.Click += new System.EventHandler(this.btnSaveError_Click);
             // 
             // lblErrorGraph
             // 
@@ -1005,6 +1017,7 @@ namespace TELDETRO {
             this.chkMSE3D.Name = "chkMSE3D";
             this.chkMSE3D.Size = new System.Drawing.Size(100, 20);
             this.chkMSE3D.Text = "3D";
+            this.chkMSE3D.CheckedChanged += new System.EventHandler(this.chkMSE3D_CheckedChanged);
             // 
             // tChart
             // 
@@ -1019,6 +1032,7 @@ namespace TELDETRO {
             this.btnRefreshOutputTable.Name = "btnRefreshOutputTable";
             this.btnRefreshOutputTable.Size = new System.Drawing.Size(200, 28);
             this.btnRefreshOutputTable.Text = "Refresh Output Table";
+            this.btnRefreshOutputTable.Click += new System.EventHandler(this.btnRefreshOutputTable_Click);
             // 
             // btnSaveOutputTable
             // 
@@ -1026,6 +1040,7 @@ namespace TELDETRO {
             this.btnSaveOutputTable.Name = "btnSaveOutputTable";
             this.btnSaveOutputTable.Size = new System.Drawing.Size(200, 28);
             this.btnSaveOutputTable.Text = "Save Output Table";
+            this.btnSaveOutputTable.Click += new System.EventHandler(this.btnSaveOutputTable_Click);
             // 
             // myGrid
             // 
@@ -1042,6 +1057,7 @@ namespace TELDETRO {
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(120, 28);
             this.btnRefresh.Text = "Refresh";
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
             // chk3DInputVisualization
             // 
@@ -1049,6 +1065,7 @@ namespace TELDETRO {
             this.chk3DInputVisualization.Name = "chk3DInputVisualization";
             this.chk3DInputVisualization.Size = new System.Drawing.Size(100, 20);
             this.chk3DInputVisualization.Text = "3D";
+            this.chk3DInputVisualization.CheckedChanged += new System.EventHandler(this.chk3DInputVisualization_CheckedChanged);
             // 
             // tChartInputVisual
             // 
@@ -1094,6 +1111,7 @@ namespace TELDETRO {
             this.scrScale.Maximum = 20;
             this.scrScale.Minimum = 1;
             this.scrScale.Value = 1;
+            this.scrScale.ValueChanged += new System.EventHandler(this.scrScale_ValueChanged);
             // 
             // lblMinDistance
             // 
@@ -1119,6 +1137,7 @@ namespace TELDETRO {
             this.scrMinDistance.Maximum = 100000;
             this.scrMinDistance.SmallChange = 100;
             this.scrMinDistance.Value = 1000;
+            this.scrMinDistance.ValueChanged += new System.EventHandler(this.scrMinDistance_ValueChanged);
             // 
             // chkKeepPreviousConnections
             // 
@@ -1134,6 +1153,7 @@ namespace TELDETRO {
             this.chkOutputOption.Size = new System.Drawing.Size(305, 20);
             this.chkOutputOption.Text = "Show Output Map Options";
             this.chkOutputOption.Checked = true;
+            this.chkOutputOption.CheckedChanged += new System.EventHandler(this.chkOutputOption_CheckedChanged);
             // 
             // grpSaveOputputOption
             // 
@@ -1150,6 +1170,7 @@ namespace TELDETRO {
             this.radViewLeftBottom.Size = new System.Drawing.Size(285, 20);
             this.radViewLeftBottom.Text = "View detailed on left bottom";
             this.radViewLeftBottom.Checked = true;
+            this.radViewLeftBottom.CheckedChanged += new System.EventHandler(this.radViewLeftBottom_CheckedChanged);
             // 
             // radViewRightTop
             // 
@@ -1198,6 +1219,7 @@ namespace TELDETRO {
             this.radShowDistanceByMSE.Size = new System.Drawing.Size(270, 20);
             this.radShowDistanceByMSE.Text = "Show Distance by MSE";
             this.radShowDistanceByMSE.Checked = true;
+            this.radShowDistanceByMSE.CheckedChanged += new System.EventHandler(this.chkShowDistanceNeuron_CheckedChanged);
             // 
             // radShowDistanceBySSE
             // 
@@ -1205,6 +1227,7 @@ namespace TELDETRO {
             this.radShowDistanceBySSE.Name = "radShowDistanceBySSE";
             this.radShowDistanceBySSE.Size = new System.Drawing.Size(270, 20);
             this.radShowDistanceBySSE.Text = "Show Distance by SSE";
+            this.radShowDistanceBySSE.CheckedChanged += new System.EventHandler(this.chkShowDistanceNeuron_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -1219,6 +1242,7 @@ namespace TELDETRO {
             this.radViewFirstLabelWord.Name = "radViewFirstLabelWord";
             this.radViewFirstLabelWord.Size = new System.Drawing.Size(270, 20);
             this.radViewFirstLabelWord.Text = "View First Label Word";
+            this.radViewFirstLabelWord.CheckedChanged += new System.EventHandler(this.chkShowDistanceNeuron_CheckedChanged);
             // 
             // radViewLastLabelWord
             // 
@@ -1226,6 +1250,7 @@ namespace TELDETRO {
             this.radViewLastLabelWord.Name = "radViewLastLabelWord";
             this.radViewLastLabelWord.Size = new System.Drawing.Size(270, 20);
             this.radViewLastLabelWord.Text = "View Last Label Word";
+            this.radViewLastLabelWord.CheckedChanged += new System.EventHandler(this.chkShowDistanceNeuron_CheckedChanged);
             // 
             // radViewAllLabelWord
             // 
@@ -1234,6 +1259,7 @@ namespace TELDETRO {
             this.radViewAllLabelWord.Size = new System.Drawing.Size(270, 20);
             this.radViewAllLabelWord.Text = "View All Label Word";
             this.radViewAllLabelWord.Checked = true;
+            this.radViewAllLabelWord.CheckedChanged += new System.EventHandler(this.chkShowDistanceNeuron_CheckedChanged);
             // 
             // chkFillBlankNeuron
             // 
