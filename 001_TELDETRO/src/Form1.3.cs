@@ -584,11 +584,11 @@ namespace TELDETRO
 				NeughborDistance = new ArrayList();
 				LearningRate = new ArrayList();
 				LearningRate = new ArrayList();
+				find_data_range();
 				hScrollBarSelectTrainingData.Minimum = 1;
 				// The scroll bar is 1-based, from 1 to the number of samples. Its handler
 				// subtracts 1 to get the row index.
 				hScrollBarSelectTrainingData.Maximum = intMaxOfTrainingSet;
-				find_data_range();
 				LoadDataSet(0);
 			}
 			
