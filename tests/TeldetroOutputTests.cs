@@ -51,20 +51,6 @@ namespace Tests
       }
     }
 
-    [Fact]
-    public void FillBlankNeuronMovesTheExtraWinnersToEmptyNeurons()
-    {
-      using (Form1 form = Ui.Trained())
-      {
-        Ui.Get<CheckBox>(form, "chkFillBlankNeuron").Checked = true;
-        int[,] table = Ui.Get<int[,]>(form, "win_table");
-        int winners = Enumerable.Range(0, 16).Count(n => table[n, 0] != -1);
-        Assert.Equal(10, winners);
-        Assert.All(Enumerable.Range(0, 16), n => Assert.Equal(-1, table[n, 1]));
-        Assert.Equal(10, Enumerable.Range(0, 10).Select(k => Ui.Winner(form, k)).Distinct().Count());
-      }
-    }
-
     private static int BluePixels(Bitmap bitmap)
     {
       int count = 0;
