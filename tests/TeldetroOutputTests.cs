@@ -94,6 +94,14 @@ namespace Tests
         Ui.Call(map, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
         Assert.Equal(0, BluePixels(Ui.Get<Bitmap>(form, "bmpOutput")));
 
+        Ui.Press(form, "btnDistanceLineColor");
+        Ui.Press(form, "btnLabelColor");
+        Ui.Press(form, "btnLabelFont");
+        Assert.NotEqual(Color.Blue, Ui.Get<Color>(form, "colorDistanceLine"));
+        Assert.Equal(Ui.Get<Color>(form, "colorLabel"), Ui.Get<Button>(form, "btnLabelColor").BackColor);
+        Assert.Equal(Ui.Get<Font>(form, "fontLabel"), Ui.Get<Button>(form, "btnLabelFont").Font);
+        Assert.False(Ui.Get<Font>(form, "fontLabel").Bold);
+
         Ui.Get<RadioButton>(form, "radViewRightTop").Checked = true;
         Assert.Equal(new Point(map.Right - detail.Width - 1, map.Top + 1), detail.Location);
         Ui.Get<CheckBox>(form, "chkOutputOption").Checked = false;
