@@ -77,6 +77,9 @@ namespace Tests
         Assert.Equal(new Size(480, 480), Ui.Get<Bitmap>(form, "bmpOriginalOutput").Size);
         Assert.Equal(new Size(480, 480), map.Image.Size);
         Assert.Equal("1/1", Ui.Get<TextBox>(form, "txtScale").Text);
+        Ui.Get<HScrollBar>(form, "scrScale").Value = 2;
+        Assert.Equal("1/2", Ui.Get<TextBox>(form, "txtScale").Text);
+        Ui.Get<HScrollBar>(form, "scrScale").Value = 1;
 
         Ui.Get<HScrollBar>(form, "scrMinDistance").Value = 2500;
         Assert.Equal("2.5", Ui.Get<TextBox>(form, "txtMinDistance").Text);
