@@ -10,15 +10,9 @@ namespace Steema.TeeChart.Styles
     internal readonly List<double> XValues = new List<double>();
     internal readonly List<double> YValues = new List<double>();
 
-    protected Series()
-    {
-      Color = Color.Red;
-    }
+    internal TChart Chart { get; set; }
 
-    public Color Color { get; set; }
-    public TChart Chart { get; internal set; }
-
-    public int Count
+    internal int Count
     {
       get { return YValues.Count; }
     }
@@ -26,17 +20,16 @@ namespace Steema.TeeChart.Styles
     /// <summary>
     /// Adds y at the next index on the x axis.
     /// </summary>
-    public int Add(double y)
+    public void Add(double y)
     {
-      return Add(Count, y);
+      Add(Count, y);
     }
 
-    public int Add(double x, double y)
+    public void Add(double x, double y)
     {
       XValues.Add(x);
       YValues.Add(y);
       Changed();
-      return Count - 1;
     }
 
     public void Clear()
@@ -59,7 +52,7 @@ namespace Steema.TeeChart.Styles
   {
     internal override void Draw(Graphics g, PointF[] points)
     {
-      using (Pen pen = new Pen(Color, 2))
+      using (Pen pen = new Pen(Color.Red, 2))
         if (points.Length > 1)
           g.DrawLines(pen, points);
     }
@@ -69,9 +62,8 @@ namespace Steema.TeeChart.Styles
   {
     internal override void Draw(Graphics g, PointF[] points)
     {
-      using (Brush brush = new SolidBrush(Color))
-        foreach (PointF p in points)
-          g.FillEllipse(brush, p.X - 3, p.Y - 3, 6, 6);
+      foreach (PointF p in points)
+        g.FillEllipse(Brushes.Red, p.X - 3, p.Y - 3, 6, 6);
     }
   }
 }
