@@ -21,6 +21,7 @@ namespace TELDETRO
             blnVietnamese = false;
             optionsToolStripMenuItem.Text = "Options";
             languageToolStripMenuItem.Text = "Languages";
+            menuItem1.Text = "Create Sample Data";
             aboutToolStripMenuItem.Text="About, Readme First";
             tabLoadData.Text = "Load Training Data";
             tabTraining.Text = "Training";
@@ -95,6 +96,7 @@ namespace TELDETRO
             blnVietnamese = false;
             optionsToolStripMenuItem.Text = "オプション";
             languageToolStripMenuItem.Text = "言語";
+            menuItem1.Text = "サンプルデータを作成する";
             aboutToolStripMenuItem.Text = "About, Readme First";
             tabLoadData.Text = "学習データをロードする";
             tabTraining.Text = "学習する";
@@ -171,6 +173,7 @@ namespace TELDETRO
             blnVietnamese = true;
             optionsToolStripMenuItem.Text = "Tùy chọn";
             languageToolStripMenuItem.Text = "Ngôn ngữ";
+            menuItem1.Text = "Tạo dữ liệu mẫu";
             aboutToolStripMenuItem.Text = "Về chương trình. Hãy đọc trước khi sử dụng";
             tabLoadData.Text = "Tải dữ liệu học";
             tabTraining.Text = "Học";
