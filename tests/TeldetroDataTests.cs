@@ -40,6 +40,39 @@ namespace Tests
     }
 
     [Fact]
+    public void ASecondLoadShowsSampleOneOfTheNewFile()
+    {
+      string dir = Ui.TempDirectory();
+      using (Form1 form = Ui.Open())
+      {
+        Ui.Load(form, Ui.Clusters(dir, "txt"));
+        HScrollBar samples = Ui.Get<HScrollBar>(form, "hScrollBarSelectTrainingData");
+        samples.Value = 7;
+        string other = Path.Combine(dir, "other.txt");
+        File.WriteAllLines(other, new[] { "Index\tX0\tX1\tLabel", "0\t3\t4\tfirst", "1\t6\t8\tsecond" });
+        Assert.Empty(Ui.Load(form, other, sets: 2));
+        Assert.Equal(1, samples.Value);
+        Assert.Equal(" Sample 1/2", Ui.Get<TextBox>(form, "txtIndexOfRecord").Text);
+        Assert.Equal(new[] { 3.0, 4.0 }, Ui.Get<Steema.TeeChart.Styles.Points>(form, "X").YValues);
+      }
+    }
+
+    [Fact]
+    public void NormalizeAfterALoadThatDidNotFinishDoesNothing()
+    {
+      string dir = Ui.TempDirectory();
+      string wrong = Path.Combine(dir, "clusters.dat");
+      File.Copy(Ui.Clusters(dir, "txt"), wrong);
+      using (Form1 form = Ui.Open())
+      {
+        Ui.Load(form, Ui.Clusters(dir, "txt"));
+        Ui.Load(form, wrong);
+        Assert.Empty(Ui.Press(form, "btnNormalization"));
+        Assert.Equal(0f, Ui.Get<float[,]>(form, "fTrainingSetIn")[9, 0]);
+      }
+    }
+
+    [Fact]
     public void AWrongExtensionOrABadRowGivesItsMessage()
     {
       string dir = Ui.TempDirectory();

@@ -100,6 +100,26 @@ namespace Tests
     }
 
     [Fact]
+    public void TrainingGoesOnFromWeightsLoadedAtAnotherSize()
+    {
+      string file = Path.Combine(Ui.TempDirectory(), "weights.dat");
+      using (Form1 form = Ui.Trained())
+      {
+        Ui.Press(form, "btnSaveWeights", "OK", file);
+        float[][] saved = Ui.Weights(form);
+        Ui.Press(form, "btnSetDefault");
+        Ui.Press(form, "btnLoadWeights", "OK", file);
+        Assert.Equal(4, Ui.Get<ComboBox>(form, "cboNumberOfXNeurons").SelectedItem);
+        Ui.Get<TextBox>(form, "txtIteration").Text = "1";
+        Ui.Get<TextBox>(form, "txtLearningRateMax").Text = "0";
+        Ui.Get<TextBox>(form, "txtLearningRateMin").Text = "0";
+        Assert.Empty(Ui.Press(form, "btnTraining"));
+        Assert.Equal(new[] { 4, 4 }, new[] { Ui.Get<int>(form, "x_neurons"), Ui.Get<int>(form, "y_neurons") });
+        Assert.Equal(saved, Ui.Weights(form));
+      }
+    }
+
+    [Fact]
     public void TheWeightsAndTheErrorHistorySaveToTextFiles()
     {
       string dir = Ui.TempDirectory();

@@ -648,6 +648,9 @@ namespace TELDETRO
 					prg.Maximum=x_neurons*y_neurons; 
 					initialize_arays();
 				}
+				// Each combo holds 1..max, so size n is index n - 1; training reads the size back from them.
+				cboNumberOfXNeurons.SelectedIndex=x_neurons-1;
+				cboNumberOfYNeurons.SelectedIndex=y_neurons-1;
 				// initial units
 				for (i=0;i<y_neurons;i++)
 					for (j=0;j<x_neurons;j++)

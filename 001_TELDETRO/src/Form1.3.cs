@@ -589,7 +589,9 @@ namespace TELDETRO
 				// The scroll bar is 1-based, from 1 to the number of samples. Its handler
 				// subtracts 1 to get the row index.
 				hScrollBarSelectTrainingData.Maximum = intMaxOfTrainingSet;
-				LoadDataSet(0);
+				// The handler draws the sample chart; it runs by itself only if the value changes.
+				hScrollBarSelectTrainingData.Value = 1;
+				hScrollBarSelectTrainingData_ValueChanged(this, System.EventArgs.Empty);
 			}
 			
 		}

@@ -326,6 +326,7 @@ namespace TELDETRO
         private void btnNormalization_Click(object sender, EventArgs e)
         {
             int i, k;
+            if (!blnLoadDataOK) return;
             // Each input is normalized over all samples: MinMax to 0..1, ZScore to mean 0 and
             // standard deviation 1. A constant input becomes 0.
             for (i = 0; i < intNumberOfInput; i++)
