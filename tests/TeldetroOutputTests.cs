@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -109,6 +110,38 @@ namespace Tests
         Assert.Equal(new Point(map.Right - detail.Width - 1, map.Top + 1), detail.Location);
         Ui.Get<CheckBox>(form, "chkOutputOption").Checked = false;
         Assert.False(Ui.Get<GroupBox>(form, "grpSaveOputputOption").Visible);
+      }
+    }
+
+    private static byte[] Png(Bitmap bitmap)
+    {
+      using (MemoryStream stream = new MemoryStream())
+      {
+        bitmap.Save(stream, ImageFormat.Png);
+        return stream.ToArray();
+      }
+    }
+
+    [Fact]
+    public void AClickOnTheHexagonMapConnectsTheNeuronUnderIt()
+    {
+      using (Form1 form = Ui.Trained())
+      {
+        // Neurons 0 and 4 share the first column and their rows with no neuron scanned earlier.
+        int neuron = Enumerable.Range(0, 10).Select(k => Ui.Winner(form, k)).First(n => n != 0 && n != 4);
+        Ui.Get<TextBox>(form, "txtMinDistance").Text = "99";
+        float scaleX = Ui.Get<float>(form, "fScaleX"), scaleY = Ui.Get<float>(form, "fScaleY");
+        int x = Ui.Get<int[]>(form, "x_center")[neuron] - Ui.Get<int>(form, "intX0");
+        int y = Ui.Get<int[]>(form, "y_center")[neuron] - Ui.Get<int>(form, "intY0");
+        // The box point that the map's click handler turns back into the centre exactly.
+        Func<int, float, int> box = (v, scale) => Enumerable.Range(0, 2000).First(b => Convert.ToInt32(b / (double)scale) == v);
+        Ui.Call(Ui.Get<PictureBox>(form, "PictOutBox"), "OnMouseDown",
+          new MouseEventArgs(MouseButtons.Left, 1, box(x, scaleX), box(y, scaleY), 0));
+        byte[] clicked = Png(Ui.Get<Bitmap>(form, "bmpHexaOutput"));
+
+        Ui.Call(form, "GenerateHexaOutputMap");
+        Ui.Call(form, "DrawConnectionHexa", neuron % 4, neuron / 4);
+        Assert.Equal(Png(Ui.Get<Bitmap>(form, "bmpHexaOutput")), clicked);
       }
     }
 

@@ -90,6 +90,8 @@ namespace Tests
         Assert.Equal(saved, Ui.Weights(form));
         Assert.Equal("The weights are loaded!", Ui.Get<Label>(form, "lblStatus").Text);
         Assert.Equal(480, Ui.Get<System.Drawing.Bitmap>(form, "bmpOriginalOutput").Width);
+        Assert.Empty(Ui.Press(form, "btnLoadWeights", "OK", (string)null));
+        Assert.Equal(saved, Ui.Weights(form));
 
         string broken = Path.Combine(dir, "broken.dat");
         File.WriteAllBytes(broken, new byte[] { 4, 0, 0 });

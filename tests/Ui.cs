@@ -71,8 +71,8 @@ namespace Tests
 
     /// <summary>
     /// Runs the action, answering every modal dialog it opens: a file dialog gets the next path
-    /// and its Open or Save button, a message box the button named by messageAnswer, any other
-    /// dialog its OK button. Returns the message boxes' texts.
+    /// and its Open or Save button (a null path: its Cancel button), a message box the button
+    /// named by messageAnswer, any other dialog its OK button. Returns the message boxes' texts.
     /// </summary>
     public static List<string> Answering(Action action, string messageAnswer = "OK", params string[] paths)
     {
@@ -92,6 +92,11 @@ namespace Tests
           {
             messages.Add((string)text.GetValue(f));
             Click(f, messageAnswer);
+          }
+          else if (fileName != null && files.Peek() == null)
+          {
+            files.Dequeue();
+            Click(f, "Cancel");
           }
           else if (fileName != null)
           {

@@ -625,6 +625,8 @@ namespace TELDETRO
 			objFileDialog.RestoreDirectory=true;
 			objFileDialog.ShowDialog();
 			string file_name=objFileDialog.FileName;
+			// A cancelled dialog returns an empty name, and the current weights stay.
+			if (file_name=="") return;
 			System.IO.FileStream stream=null;
 			System.IO.BinaryReader reader=null;
 			try

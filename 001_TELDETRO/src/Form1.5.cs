@@ -233,16 +233,14 @@ namespace TELDETRO
 					{
 						n = j * x_neurons + i;
 
-						// The nearest centre is chosen by the absolute product of the x and y
-						// offsets, not by Euclidean distance. A centre that lies on the same row
-						// or column as the click scores 0.
+						// The nearest centre is chosen by the squared Euclidean distance.
 						if (fDistance > Math.Abs(
-						   (intMiddleX - x_center[n]) *
-						   (intMiddleY - y_center[n])))
+						   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+						   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n])))
 						{
 							fDistance = Math.Abs(
-							   (intMiddleX - x_center[n]) *
-							   (intMiddleY - y_center[n]));
+							   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+							   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]));
 							intClickX = i;
 							intClickY = j;
 						}
@@ -307,12 +305,12 @@ namespace TELDETRO
 							n = j * x_neurons + i;
 
 							if (fDistance > Math.Abs(
-							   (intMiddleX - x_center[n]) *
-							   (intMiddleY - y_center[n])))
+							   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+							   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n])))
 							{
 								fDistance = Math.Abs(
-								   (intMiddleX - x_center[n]) *
-								   (intMiddleY - y_center[n]));
+								   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+								   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]));
 								intClickX = i;
 								intClickY = j;
 							}
