@@ -140,6 +140,12 @@ namespace TELDETRO
 		
 		
 
+			// The max boxes end a run showing its last sigma and rate. Any other text is a maximum
+			// and is kept; a fresh run goes back to it, a continued run goes on from the last values.
+			if (NeughborDistance.Count==0 || txtSigmaMax.Text!=NeughborDistance[NeughborDistance.Count-1].ToString()) strSigmaMax=txtSigmaMax.Text;
+			else if (chkContinueWeights.Checked==false) txtSigmaMax.Text=strSigmaMax;
+			if (LearningRate.Count==0 || txtLearningRateMax.Text!=LearningRate[LearningRate.Count-1].ToString()) strLearningRateMax=txtLearningRateMax.Text;
+			else if (chkContinueWeights.Checked==false) txtLearningRateMax.Text=strLearningRateMax;
 			//Chuyển dữ liệu sigma_max, sigma_min, degrease_rate từ chuỗi sang float
 			m_sigma= (float)Convert.ToDouble(txtSigmaMax.Text);
 			sigma_max= (float)Convert.ToDouble(txtSigmaMax.Text);
@@ -175,7 +181,7 @@ namespace TELDETRO
 				// 2) Tinh sse, cap nhat trong so, dua vao training set
 				float sse=0;
 				m_sigma=adaptive_sigma(training_loop);
-				// The max-sigma box is overwritten with the current sigma, and the next run reads
+				// The max-sigma box is overwritten with the current sigma; a continued run reads
 				// it back as its starting sigma.
 				txtSigmaMax.Text=m_sigma.ToString();
 				txtSigmaMax.Refresh();
@@ -579,24 +585,27 @@ namespace TELDETRO
 					else lblStatus.Text="Saving new weights to binary file... ";
 					lblStatus.ForeColor = Color.Red;
 					lblStatus.Refresh();
-					System.IO.FileStream stream=System.IO.File.Create(file_name);
-					System.IO.BinaryWriter writer=new System.IO.BinaryWriter(stream);
-					prg.Maximum=x_neurons*y_neurons; prg.Minimum=0;
-					// File layout: Int32 x size, Int32 y size, then for each cell in row-major
-					// order intNumberOfInput doubles. The input count is not stored, so loading
-					// needs the same inputs.
-					writer.Write(x_neurons);
-					writer.Write(y_neurons);
-					for (i=0;i<y_neurons;i++)
-						for (j=0;j<x_neurons;j++)
-						{
-							index=i*x_neurons+j;
-							for (k=0;k<intNumberOfInput;k++)
-								writer.Write((double)neuron[index].weights[k]);
-							prg.Value=index;
-						}
-					writer.Close();
-					stream.Close();
+					// The using closes the file also when a write fails; the catch below then reports it.
+					using (System.IO.FileStream stream=System.IO.File.Create(file_name))
+					{
+						System.IO.BinaryWriter writer=new System.IO.BinaryWriter(stream);
+						prg.Maximum=x_neurons*y_neurons; prg.Minimum=0;
+						// File layout: Int32 x size, Int32 y size, then for each cell in row-major
+						// order intNumberOfInput doubles. The input count is not stored, so loading
+						// needs the same inputs.
+						writer.Write(x_neurons);
+						writer.Write(y_neurons);
+						for (i=0;i<y_neurons;i++)
+							for (j=0;j<x_neurons;j++)
+							{
+								index=i*x_neurons+j;
+								for (k=0;k<intNumberOfInput;k++)
+									writer.Write((double)neuron[index].weights[k]);
+								prg.Value=index;
+							}
+						writer.Close();
+						stream.Close();
+					}
 					if (blnVietnamese) lblStatus.Text="Trọng số đã được lưu vào file nhị phân";
 					else if (blnJapanese) lblStatus.Text="バイナリファイルに新しいウェイトを保存した";
 					else lblStatus.Text="New weights is saved on binary file";
@@ -708,6 +717,7 @@ namespace TELDETRO
 			bmpOriginalOutput=GenerateOutputImage();
 			RectangleF cloneRect = new RectangleF(0, 0, bmpOriginalOutput.Width, bmpOriginalOutput.Height);
 			// bmpOutput is replaced with a 24-bit copy of the new original image.
+			bmpOutput.Dispose();
 			bmpOutput=bmpOriginalOutput.Clone(cloneRect, System.Drawing.Imaging.PixelFormat.Format24bppRgb); 
 		}
 

@@ -175,6 +175,8 @@ namespace TELDETRO
 			graph.DrawString(sLabel, 
 				fontLabel, brushLabel, rect , stringFormat);
 
+			brush_gray.Dispose(); brush_red.Dispose(); brush_green.Dispose(); brush_blue.Dispose(); brush_white.Dispose();
+			fontID.Dispose(); stringFormat.Dispose(); brushLabel.Dispose();
 			graph.Dispose();
 			return bmpNeuron;
 		}
@@ -226,6 +228,8 @@ namespace TELDETRO
 				if (neuron_y != 0)
 					graph.FillRectangle(brush_white,intNeuronSpace,0,bmpNeuron.Width-2*intNeuronSpace,10);
 			}
+			brush_gray.Dispose(); brush_red.Dispose(); brush_green.Dispose(); brush_blue.Dispose(); brush_white.Dispose();
+			fontID.Dispose(); fontID2.Dispose();
 			graph.Dispose();
 			return bmpNeuron;
 		}
@@ -333,6 +337,7 @@ namespace TELDETRO
 					graphMain.FillRectangle(brush, new Rectangle(i * realBmpNeuron.Width, j * realBmpNeuron.Height, realBmpNeuron.Width, realBmpNeuron.Height));
 				}
 			}
+			brush.Dispose();
 			graphMain.Dispose();
 
 			// Show the output map in the PictureBox.

@@ -258,12 +258,12 @@ namespace TELDETRO
 
         private void linkLabelDorvaNo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("IExplore", "http:www.lab.example/~author/");
+            System.Diagnostics.Process.Start("IExplore", "http://www.lab.example/~author/");
         }
 
         private void linkLabelSILab_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("IExplore", "http:www.lab.example/");
+            System.Diagnostics.Process.Start("IExplore", "http://www.lab.example/");
         }
 
         private void linkLabelRits_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -748,9 +748,9 @@ namespace TELDETRO
             System.Drawing.Point p6 = new System.Drawing.Point(x_center, y_center - rad);
             System.Drawing.Point[] points = { p1, p2, p3, p4, p5, p6 };
             g.DrawPolygon(colorPen, points);
-            // A new Font is created on every call and never disposed.
             System.Drawing.Font font = new System.Drawing.Font("Arial", 8);
             g.DrawString(str, font, System.Drawing.Brushes.CadetBlue, x_center - 10, y_center - 10);
+            font.Dispose();
         }
 
         private void FillHexaNeuron(System.Drawing.Graphics g, System.Drawing.SolidBrush brush, int x_center, int y_center, int rad, string strNeuron_number, string strLabel)
@@ -784,6 +784,9 @@ namespace TELDETRO
             }
             else
                 g.DrawString(strNeuron_number, fontLabel, System.Drawing.Brushes.CadetBlue, x_center - 10, y_center - 10);
+            font.Dispose();
+            strFormat.Dispose();
+            brushLabel.Dispose();
         }
 
         /// <summary>
@@ -792,7 +795,6 @@ namespace TELDETRO
         /// </summary>
         private void GenerateHexaOutputMap()
         {
-            // The Graphics object and the pens are never disposed.
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmpHexaOutput);
             g.FillRectangle(System.Drawing.Brushes.WhiteSmoke, 0, 0, bmpHexaOutput.Width , bmpHexaOutput.Height );
             System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Color.Red, 4);            
@@ -807,6 +809,7 @@ namespace TELDETRO
             {
                 // The pen colour depends on the row, but p is never used for drawing in this
                 // method.
+                p.Dispose();
                 if (y == 0) p = new System.Drawing.Pen(System.Drawing.Color.Wheat, 4);
                 else if (y == 1) p = new System.Drawing.Pen(System.Drawing.Color.Red, 4);
                 else if (y == 2) p = new System.Drawing.Pen(System.Drawing.Color.Blue, 4);
@@ -836,8 +839,11 @@ namespace TELDETRO
                     System.Drawing.Color cl = System.Drawing.Color.FromArgb(hexaNeuronColor[pos], hexaNeuronColor[pos], hexaNeuronColor[pos]);
                     System.Drawing.SolidBrush b1 = new System.Drawing.SolidBrush(cl);
                     FillHexaNeuron(g, b1, x_center[y * x_neurons + x], y_center[y * x_neurons + x], rad, x.ToString() + ":" + y.ToString(), strString);
+                    b1.Dispose();
                 }
             }
+            p.Dispose();
+            g.Dispose();
         }
 
         /// <summary>

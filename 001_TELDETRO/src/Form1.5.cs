@@ -73,8 +73,10 @@ namespace TELDETRO
 					iNeuron1 = i * x_neurons + j;
 					// Maps the mean neighbour distance to a shade where the smallest mean gives
 					// 255 and the largest gives 0. With min 0.2, max 1.0 and mean 0.6 the value is
-					// 255 - Convert.ToInt16(0.4 * 255 / 0.8) = 255 - 128 = 127.
-					hexaNeuronColor[iNeuron1] = 255 - Convert.ToInt16(
+					// 255 - Convert.ToInt16(0.4 * 255 / 0.8) = 255 - 128 = 127. When all
+					// means are equal, every neuron gets 255.
+					hexaNeuronColor[iNeuron1] = 255;
+					if (fMaxColor > fMinColor) hexaNeuronColor[iNeuron1] = 255 - Convert.ToInt16(
 						(hexaNeuronColorDistance[iNeuron1] - fMinColor) * 255 / (fMaxColor - fMinColor));
 
 					// Convert.ToInt16 rounds, so the clamps keep the result inside the 0..255 byte
@@ -409,6 +411,8 @@ namespace TELDETRO
 				}
 			}
 			gr.Dispose();
+			fontLabel.Dispose();
+			penDrawDistanceLine.Dispose();
 		}
 
 		private void DrawConnectionHexa(int neuron_x, int neuron_y)
@@ -456,7 +460,7 @@ namespace TELDETRO
 								intXMiddle = 30 + (intX1 + intX2) / 2;
 								intYMiddle = 30 + (intY1 + intY2) / 2;
 								if (Math.Abs(intX1 + intX2 - bmpHexaOutput.Width) < 200) intXMiddle = intXMiddle + 100;
-								if (Math.Abs(intY1 + intY2 - bmpHexaOutput.Width) < 200) intYMiddle = intYMiddle + 100;
+								if (Math.Abs(intY1 + intY2 - bmpHexaOutput.Height) < 200) intYMiddle = intYMiddle + 100;
 								if (intYMiddle > bmpHexaOutput.Height - 50) intYMiddle = bmpHexaOutput.Height - 50;
 								if (intXMiddle > bmpHexaOutput.Width - 50) intXMiddle = bmpHexaOutput.Width - 50;
 								Graphics gr = Graphics.FromImage(bmpHexaOutput);
@@ -466,10 +470,13 @@ namespace TELDETRO
 								Point[] curvePoints = { pt1, pt2, pt3 };
 								gr.DrawCurve(penDrawDistanceLine, curvePoints);
 								gr.DrawString(string.Format("{0:##,0.000}", fDistance), fontLabel, Brushes.Red, intX2 - 40, intY2);
+								gr.Dispose();
+								penDrawDistanceLine.Dispose();
 							}
 						}
 				}
 			}
+			fontLabel.Dispose();
 		}
 
 		private void btnSaveImage_Click(object sender, EventArgs e)
@@ -501,75 +508,85 @@ namespace TELDETRO
 				myStream = saveFileDialog.OpenFile();
 				if (myStream != null)
 				{
-					if (!chkShowHexaTopo.Checked)
+					try
 					{
-						if (chkOriginalSize.Checked)
+						if (!chkShowHexaTopo.Checked)
 						{
-							intWidth = bmpOriginalOutput.Width;
-							intHeight = bmpOriginalOutput.Height;
-						}
-						else
-						{
-							// A custom size is read from the text boxes. Text that is not a number
-							// throws here.
-							intWidth = Convert.ToInt32(txtOutputWidth.Text);
-							intHeight = Convert.ToInt32(txtOutputHeight.Text);
-						}
-
-						bmp = new Bitmap(intWidth, intHeight);
-						Graphics objGraphics = Graphics.FromImage(bmp);
-						try
-						{
-							objGraphics.DrawImage(bmpOutput, 0, 0, intWidth, intHeight);
-						}
-						finally
-						{
-							if (objGraphics != null) objGraphics.Dispose();
-						}
-					}
-					else
-					{
-						if (chkOriginalSize.Checked)
-						{
-							intWidth = bmpHexaOutput.Width;
-							intHeight = bmpHexaOutput.Height;
-						}
-						else
-						{
-							intWidth = Convert.ToInt32(txtOutputWidth.Text);
-							intHeight = Convert.ToInt32(txtOutputHeight.Text);
-						}
-
-						bmp = new Bitmap(intWidth, intHeight);
-						Graphics objGraphics = Graphics.FromImage(bmp);
-						try
-						{
-							objGraphics.DrawImage(bmpHexaOutput, 0, 0, intWidth, intHeight);
-						}
-						finally
-						{
-							if (objGraphics != null) objGraphics.Dispose();
-						}
-
-					}
-
-					if (strType == "png")
-						bmp.Save(myStream, ImageFormat.Png);
-					else
-					{
-						if (strType == "jpg")
-							bmp.Save(myStream, ImageFormat.Jpeg);
-						else
-						{
-							if (strType == "tiff")
-								bmp.Save(myStream, ImageFormat.Tiff);
+							if (chkOriginalSize.Checked)
+							{
+								intWidth = bmpOriginalOutput.Width;
+								intHeight = bmpOriginalOutput.Height;
+							}
 							else
-								bmp.Save(myStream, ImageFormat.Bmp);
-						}
-					}
+							{
+								// A custom size is read from the text boxes. Text that is not a number
+								// throws here.
+								intWidth = Convert.ToInt32(txtOutputWidth.Text);
+								intHeight = Convert.ToInt32(txtOutputHeight.Text);
+							}
 
-					myStream.Close();
-					bmp.Dispose();
+							bmp = new Bitmap(intWidth, intHeight);
+							Graphics objGraphics = Graphics.FromImage(bmp);
+							try
+							{
+								objGraphics.DrawImage(bmpOutput, 0, 0, intWidth, intHeight);
+							}
+							finally
+							{
+								if (objGraphics != null) objGraphics.Dispose();
+							}
+						}
+						else
+						{
+							if (chkOriginalSize.Checked)
+							{
+								intWidth = bmpHexaOutput.Width;
+								intHeight = bmpHexaOutput.Height;
+							}
+							else
+							{
+								intWidth = Convert.ToInt32(txtOutputWidth.Text);
+								intHeight = Convert.ToInt32(txtOutputHeight.Text);
+							}
+
+							bmp = new Bitmap(intWidth, intHeight);
+							Graphics objGraphics = Graphics.FromImage(bmp);
+							try
+							{
+								objGraphics.DrawImage(bmpHexaOutput, 0, 0, intWidth, intHeight);
+							}
+							finally
+							{
+								if (objGraphics != null) objGraphics.Dispose();
+							}
+
+						}
+
+						if (strType == "png")
+							bmp.Save(myStream, ImageFormat.Png);
+						else
+						{
+							if (strType == "jpg")
+								bmp.Save(myStream, ImageFormat.Jpeg);
+							else
+							{
+								if (strType == "tiff")
+									bmp.Save(myStream, ImageFormat.Tiff);
+								else
+									bmp.Save(myStream, ImageFormat.Bmp);
+							}
+						}
+
+						myStream.Close();
+						bmp.Dispose();
+					}
+					catch
+					{
+						// A size that is not a number throws: the file is closed and removed first.
+						myStream.Close();
+						File.Delete(saveFileDialog.FileName);
+						throw;
+					}
 				}
 			}
 		}
@@ -619,7 +636,7 @@ namespace TELDETRO
 
 		private void loadDataFromText()
 		{
-
+			StreamReader objReader = null;
 			try
 			{
 				blnLoadDataOK = false;
@@ -664,7 +681,7 @@ namespace TELDETRO
 
 				txtFileName.Text = open.FileName;
 				FileStream myStream = File.OpenRead(open.FileName);
-				StreamReader objReader = new StreamReader(myStream);
+				objReader = new StreamReader(myStream);
 
 				// load first line
 				objReader.ReadLine();
@@ -704,11 +721,17 @@ namespace TELDETRO
 												  MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 
 						}
-						if (dialogResult == DialogResult.Cancel) return;
+						if (dialogResult == DialogResult.Cancel)
+						{
+							objReader.Close();
+							return;
+						}
+						// With OK the failed row is kept with zero inputs and a generated name,
+						// not with numbers left over from the previous row.
+						Array.Clear(fX, 0, fX.Length);
+						strLabel[k] = "Data " + k.ToString() + " (no label)";
 					}
 
-					// fX is copied even when the row failed to parse and the user pressed OK. In
-					// that case the row keeps the numbers left over from the previous row.
 					for (int idx = 0; idx < intNumberOfInput; idx++)
 					{
 						fTrainingSetIn[k, idx] = fX[idx];
@@ -721,6 +744,7 @@ namespace TELDETRO
 			}
 			catch
 			{
+				if (objReader != null) objReader.Close();
 				if (blnVietnamese)
 				{
 					MessageBox.Show(" Có lỗi khi đọc dữ liệu từ file", "Đọc dữ liệu",

@@ -59,6 +59,7 @@ namespace TELDETRO {
         private float sigma_min = 4F;        /*min radius of neighborhood function*/
         private float l_rate_min = 0.01F;    // learning rate constant at the ending time
         private float l_rate_max = 1F;       // learning rate constant
+        private string strSigmaMax, strLearningRateMax; // the max boxes' texts that a fresh run starts from
         private int MAX_TRAINING_LOOP = 500; // maximum number of learning
 
         private DataTable myTable = new DataTable("SOM_Outputs");
