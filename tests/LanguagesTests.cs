@@ -84,6 +84,32 @@ namespace Tests
       }
     }
 
+    private static string Caption(string key)
+    {
+      string s = key, hotKeys = "";
+      Assert.True(((Translator)Texts.Translator).CanTranslateString(ref s, ref hotKeys));
+      return s;
+    }
+
+    [Fact]
+    public void EachLanguageShowsItsOwnWordForEachText()
+    {
+      Arabic.Activate();
+      Assert.Equal("1\nof 2", string.Format(Texts.DefaultPercentOf2, 1, 2));
+      French.Activate();
+      Assert.Equal("La valeur Minimum de l'axe doit être <= Maximum", Texts.AxisMinMax);
+      Polish.Activate();
+      Assert.Equal("Pliki PCX (*.pcx)|*.pcx", Texts.PCXFilter);
+      Assert.Equal("Pliki TIF (*.tif)|*.tif", Texts.TIFFFilter);
+      Ukrainian.Activate();
+      Assert.Equal("Прямокутник", Texts.Rectangle);
+      ChineseSimp.Activate();
+      Assert.Equal(new[] { "减", "除", "Bollinger", "旋转", "最近点" }, new[] { "Subtract", "Divide", "Bollinger", "Rotate", "Nearest Point" }.Select(Caption));
+      Russian.Activate();
+      Assert.Equal(new[] { "Bollinger", "Скользящее среднее", "Стандартное отклонение" }, new[] { "Bollinger", "Moving Avrg.", "Std.Deviation" }.Select(Caption));
+      English.Activate();
+    }
+
     [Fact]
     public void InitLanguageZeroRestoresEnglishAndAnyOtherIndexActivates()
     {

@@ -64,7 +64,7 @@ namespace Steema.TeeChart.Languages
  		   	
  		   	// Adding the '\n' character to the two string pieces splits the caption over two
  		   	// lines.
- 		   	DefaultPercentOf2 = "{1}"+'\n'+"of {1}" ;
+ 		   	DefaultPercentOf2 = "{0}"+'\n'+"of {1}" ;
 		   	
 		   	AxisTitle = "عنوان المحور " ;
 		   	

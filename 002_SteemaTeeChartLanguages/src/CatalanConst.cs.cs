@@ -20,7 +20,7 @@ namespace Steema.TeeChart.Languages
 			English.SetTexts();
 
 			LegendFirstValue="El valor de la primera llegenda ha de ser > 0";
-			LegendColorWidth="L''ample del color de la llegenda ha de ser > 0%";
+			LegendColorWidth="L'ample del color de la llegenda ha de ser > 0%";
 			SeriesSetDataSource="No hi ha cap ParentChart per a validar la DataSource";
 			// The {0} and {1} markers in these texts are composite-format placeholders. Each
 			// translation should keep every marker its English counterpart has. A missing marker
@@ -28,15 +28,15 @@ namespace Steema.TeeChart.Languages
 			// arguments makes the formatting call throw.
 			SeriesInvDataSource="La DataSource no és vàlida: {0}";
 			FillSample="FillSampleValues NumValues ha de ser > 0";
-			AxisLogDateTime="L''eix de data/hora no pot ser logarítmic";
-			AxisLogNotPositive="Els valors min. i màx. de l''eix logarítmic han de ser >= 0";
+			AxisLogDateTime="L'eix de data/hora no pot ser logarítmic";
+			AxisLogNotPositive="Els valors min. i màx. de l'eix logarítmic han de ser >= 0";
 			AxisLabelSep="El % de separació de les etiquetes ha de ser > 0";
-			AxisIncrementNeg="L''increment de l''eix ha de ser >= 0";
-			AxisMinMax="El valor mínim d''eix ha de ser <= Mínim";
-			AxisMaxMin="El valor màxim d''eix ha de ser >= Mínim";
-			AxisLogBase="La base de l''eix logarítmic ha de ser >= 2";
+			AxisIncrementNeg="L'increment de l'eix ha de ser >= 0";
+			AxisMinMax="El valor mínim d'eix ha de ser <= Màxim";
+			AxisMaxMin="El valor màxim d'eix ha de ser >= Mínim";
+			AxisLogBase="La base de l'eix logarítmic ha de ser >= 2";
 			MaxPointsPerPage="El nombre de punts per pàgina ha de ser >= 0";
-			Percent3D="El % d''efecte 3D ha d''estar entre {0} i {1}";
+			Percent3D="El % d'efecte 3D ha d'estar entre {0} i {1}";
 			CircularSeries="No es permeten referències circulars de sèries";
 			WarningHIColor="Per a una millor visualització es requereix una paleta de colors de 16k";
 			DefaultPercentOf="{0} de {1}";
@@ -45,7 +45,7 @@ namespace Steema.TeeChart.Languages
 			DefaultPercentOf2 = "{0}" + (char)10 + "de {1}";
 			AxisTitle="Títol eix";
 			AxisLabels="Etiquetes eix";
-			RefreshInterval="L''interval de refresc ha d''estar entre 0 i 60";
+			RefreshInterval="L'interval de refresc ha d'estar entre 0 i 60";
 			SeriesParentNoSelf="Sèries. ParentChart no sóc jo!";
 			GalleryLine="Línia";
 			GalleryPoint="Punt";
@@ -82,7 +82,7 @@ namespace Steema.TeeChart.Languages
 			Options="&Opcions...";
 			OnlineSupport="&Suport al Web...";
 			InvalidEditorClass="{0}: Classe Editor no és vàlida: {1}";
-			MissingEditorClass="{0}: no té un quadre d''edició";
+			MissingEditorClass="{0}: no té un quadre d'edició";
 			GalleryArrow="Fletxa";
 			ExpFinish="&Finalitza";
 			ExpNext="&Següent >";
@@ -141,7 +141,7 @@ namespace Steema.TeeChart.Languages
 			FunctionPeriod="El període de la funció ha de ser >= 0";
 			ClearImage="Nete&ja";
 			BrowseImage="&Obra...";
-			WizardSureToClose="Esteu segur de voler tancar l''Assistent de TeeChart?";
+			WizardSureToClose="Esteu segur de voler tancar l'Assistent de TeeChart?";
 			FieldNotFound="El camp {0} no existeix";
 			DepthAxis="Prof. eix";
 			PieOther="Altre";
@@ -164,9 +164,9 @@ namespace Steema.TeeChart.Languages
 			PeriodRange="Marge període";
 			CalcPeriod="Calcular {0} cada:";
 			SmallDotsPen="Puntejat";
-			InvalidTeeFile="L''arxiu *.ten conté un gràfic no vàlid";
-			WrongTeeFileFormat="El format de l''arxiu *.ten és incorrecte";
-			EmptyTeeFile="L''arxiu *.ten és buit";
+			InvalidTeeFile="L'arxiu *.ten conté un gràfic no vàlid";
+			WrongTeeFileFormat="El format de l'arxiu *.ten és incorrecte";
+			EmptyTeeFile="L'arxiu *.ten és buit";
 			CustomAxesEditor="Personalitzat ";
 			Series="Sèries";
 			SeriesList="Sèries...";
@@ -193,7 +193,7 @@ namespace Steema.TeeChart.Languages
 			// There are two filter pairs here, so there are four '|'-separated parts. The second
 			// description and pattern must stay adjacent.
 			EMFFilter="Enhanced Metafiles (*.emf)|*.emf|Metafiles (*.wmf)|*.wmf";
-			ExportPanelNotSet="La propietat del plafó no està assignat en format d''exportació";
+			ExportPanelNotSet="La propietat del plafó no està assignat en format d'exportació";
 			Normal="Normal";
 			NoBorder="Sense vores";
 			Dotted="Punts";
@@ -229,9 +229,9 @@ namespace Steema.TeeChart.Languages
 			Cube="Cub";
 			DiagCross="Aspa";
 			CanNotFindTempPath="No es pot localitzar la carpeta Temp";
-			CanNotCreateTempChart="No es pot crear l''arxiu Temp";
-			CanNotEmailChart="No es pot enviar el gràfic per correu electrònic. S''ha produït un error Mapi: {0}";
-			SeriesDelete="Esborra les sèries: l''índex del valor està fora dels límits {0}(0 a {1}).";
+			CanNotCreateTempChart="No es pot crear l'arxiu Temp";
+			CanNotEmailChart="No es pot enviar el gràfic per correu electrònic. S'ha produït un error Mapi: {0}";
+			SeriesDelete="Esborra les sèries: l'índex del valor està fora dels límits {0}(0 a {1}).";
 			AskLanguage="&Llenguatge...";
 			GalleryPolar="Polar";
 			GalleryCandle="Espelma";
@@ -247,7 +247,7 @@ namespace Steema.TeeChart.Languages
 			GalleryBigCandle="Espelma gran";
 			GalleryLinePoint="Punt Línia";
 			GalleryHistogram="Histograma";
-			GalleryWaterFall="Caiguda d''Aigua";
+			GalleryWaterFall="Caiguda d'Aigua";
 			GalleryWindRose="Rosa dels Vents";
 			GalleryClock="Rellotge";
 			GalleryColorGrid="Graella de Color";
@@ -257,12 +257,12 @@ namespace Steema.TeeChart.Languages
 			GallerySmith="Smith";
 			GalleryPyramid="Piràmide";
 			GalleryMap="Mapa";
-			PolyDegreeRange="El grau polinomial ha d''estar entre 1 i 20";
-			AnswerVectorIndex="L''índex de vector de resposta ha d''estar entre 1 i {0}";
-			FittingError="No es pot calcular l''ajust.";
+			PolyDegreeRange="El grau polinomial ha d'estar entre 1 i 20";
+			AnswerVectorIndex="L'índex de vector de resposta ha d'estar entre 1 i {0}";
+			FittingError="No es pot calcular l'ajust.";
 			PeriodRange="El període ha de ser >= 0";
-			ExpAverageWeight="El pes de mitja exp. ha d''estar entre 0 i 1";
-			GalleryErrorBar="Barres d''Error";
+			ExpAverageWeight="El pes de mitja exp. ha d'estar entre 0 i 1";
+			GalleryErrorBar="Barres d'Error";
 			GalleryError="Error";
 			GalleryHighLow="Alt-baix";
 			FunctionMomentum="Moment";
@@ -290,9 +290,9 @@ namespace Steema.TeeChart.Languages
 			TeeFiles="Arxius TeeChart Pro";
 			GallerySamples="Altres";
 			GalleryStats="Estadístiques";
-			CannotFindEditor="No es pot localitzar la fitxa d''edició de {0}";
-			CannotLoadChartFromURL="S''ha produït un error de còdig: {0} descarregant el gràfic d''URL: {1}";
-			CannotLoadSeriesDataFromURL="S''ha produït un error de còdig: {0} descarregant dades de les sèries d''URL: {1}";
+			CannotFindEditor="No es pot localitzar la fitxa d'edició de {0}";
+			CannotLoadChartFromURL="S'ha produït un error de còdig: {0} descarregant el gràfic d'URL: {1}";
+			CannotLoadSeriesDataFromURL="S'ha produït un error de còdig: {0} descarregant dades de les sèries d'URL: {1}";
 			Test="Test...";
 			ValuesDate="Data";
 			ValuesOpen="Obertura";

@@ -174,9 +174,7 @@ namespace Steema.TeeChart.Languages
          Texts.AskDataSource="資料來源(&D):";
          Texts.Summary="摘要";
          Texts.FunctionPeriod="函數的周期值必須大於或等於零";
-         // This mnemonic is a lowercase "r" while the next caption uses "&R". Keep them distinct
-         // if both appear together.
-         Texts.ClearImage="清除(&r)";
+         Texts.ClearImage="清除(&C)";
          Texts.BrowseImage="瀏覽(&R)...";
          Texts.WizardSureToClose="確定要關閉 TeeChart 精靈？";
          Texts.FieldNotFound="欄位 {0} 不存在";

@@ -59,9 +59,7 @@ namespace Steema.TeeChart.Languages
       GalleryCircled = "Cirkel";
       GalleryFastLine = "Snelle Lijn";
       GalleryHorizLine = "Horiz. Lijn";
-      // Written with two apostrophes on purpose, because a C# string does not need the quote
-      // doubled. Both apostrophes are shown to the user.
-      PieSample1 = "Auto''s";
+      PieSample1 = "Auto's";
       PieSample2 = "Telefoons";
       PieSample3 = "Tabellen";
       PieSample4 = "Beeldschermen";

@@ -126,7 +126,7 @@ namespace Steema.TeeChart.Languages
 			Texts.FunctionNone="Kopioi";
 			Texts.None="(ei mitään)";
 			Texts.CheckPointerSize="Osoittimen koon tulee olla nollaa suurempi";
-			Texts.About="TeeChart''ista...";
+			Texts.About="TeeChart'ista...";
 			Texts.DataSet="Dataset";
 			Texts.AskDataSet="&Dataset:";
 			Texts.SingleRecord="Yksittäinen tietue";
@@ -226,7 +226,7 @@ namespace Steema.TeeChart.Languages
 			Texts.DiagCross="Vinoristi";
 			Texts.CanNotFindTempPath="Temp-hakemistoa ei löydy";
 			Texts.CanNotCreateTempChart="Ei voi luoda Temp-tiedostoa";
-			Texts.CanNotEmailChart="Ei voi lähettää TeeChart''ia sähköpostissa. Mapi Virhe: {0}";
+			Texts.CanNotEmailChart="Ei voi lähettää TeeChart'ia sähköpostissa. Mapi Virhe: {0}";
 			// {0} is the index and {1} the upper bound. The fixed range text is kept around them.
 			Texts.SeriesDelete="Sarjan poisto: Indexin {0} arvo rajojen (0 to {1}) ulkopuolella.";
 			Texts.AsJPEG="JPEG:inä";

@@ -22,23 +22,23 @@ namespace Steema.TeeChart.Languages
 			SeriesInvDataSource = "Source de données invalide: {0}";
 			FillSample = "Valeurs de remplissage doivent être > 0"; 
 			AxisLogDateTime = "Axe Date/Heure ne peut pas être logarithmique";
-			AxisLogNotPositive = "Les valeurs Min et Max de l''axe logarithmique doivent être >= 0";
-			AxisLabelSep = "La séparation d''étiquettes % doit être plus grand que 0";
-			AxisIncrementNeg = "L''incrémentation de la graduation de l''axe doit être >= 0";
-			AxisMinMax = "La valeur Minimum de l''axe doit être <= Maximum";
-			AxisMaxMin = "La valeur Maximum de l''axe doit être >= Minimum";
-			AxisLogBase = "La base Logarithmique de l''axe doit être >= 2";
+			AxisLogNotPositive = "Les valeurs Min et Max de l'axe logarithmique doivent être >= 0";
+			AxisLabelSep = "La séparation d'étiquettes % doit être plus grand que 0";
+			AxisIncrementNeg = "L'incrémentation de la graduation de l'axe doit être >= 0";
+			AxisMinMax = "La valeur Minimum de l'axe doit être <= Maximum";
+			AxisMaxMin = "La valeur Maximum de l'axe doit être >= Minimum";
+			AxisLogBase = "La base Logarithmique de l'axe doit être >= 2";
 			MaxPointsPerPage = "MaxPointsPerPage doit être >= 0";
 			// This takes two arguments, the lower and upper bound, in that order.
-			Percent3D = "Le pourcentage de l''effet 3D doit être entre {0} et {1}";
+			Percent3D = "Le pourcentage de l'effet 3D doit être entre {0} et {1}";
 			CircularSeries = "Les Séries à références ciruclaires ne sont pas autorisées";
 			WarningHIColor = "16k couleur ou plus sont nécessaires pour avoir un meilleur rendu";
 			DefaultPercentOf = "{0} de {1}";
 			// The '\n' splits the text into two lines, with the value first and "de {1}" second.
 			DefaultPercentOf2 = "{0}" + '\n' + "de {1}";
-			AxisTitle = "Titre de l''axe";
-			AxisLabels = "Etiquettes de l''axe";
-			RefreshInterval = "L''intervalle de rafraîchissement doit être entre 0 et 60";
+			AxisTitle = "Titre de l'axe";
+			AxisLabels = "Etiquettes de l'axe";
+			RefreshInterval = "L'intervalle de rafraîchissement doit être entre 0 et 60";
 			SeriesParentNoSelf = "Série actuelle ne peut être moi-même!";
 			GalleryLine = "Ligne";
 			GalleryPoint = "Point";
@@ -72,7 +72,7 @@ namespace Steema.TeeChart.Languages
 			ExportChart = "E&xporter Graphique...";
 			CustomAxes = "Axes personnalisés...";
 			InvalidEditorClass = "{0}: Editeur de classes invalide: {1}";
-			MissingEditorClass = "{0}: n''a pas d''éditeur";
+			MissingEditorClass = "{0}: n'a pas d'éditeur";
 			GalleryArrow = "Flèche";
 			ExpFinish = "&Fin";
 			ExpNext = "&Suivant >";
@@ -121,7 +121,7 @@ namespace Steema.TeeChart.Languages
 			FunctionNone = "Copier";
 			None = "(aucun)";
 			CheckPointerSize = "La taille du pointeur doit être supérieure à zéro";
-			About = "A pro&pos de l''Editeur Graphique...";
+			About = "A pro&pos de l'Editeur Graphique...";
 			DataSet = "Dataset";
 			AskDataSet = "&Dataset:";
 			SingleRecord = "Enregistrement unique";
@@ -130,8 +130,8 @@ namespace Steema.TeeChart.Languages
 			FunctionPeriod = "La Fonction Période doit être >= 0";
 			ClearImage = "Efface&r";
 			BrowseImage = "Pa&rcourir...";
-			WizardSureToClose = "Etes-vous sûr de vouloir fermer l''Assistant Editeur Graphique ?";
-			FieldNotFound = "Le champ {0} n''existe pas";
+			WizardSureToClose = "Etes-vous sûr de vouloir fermer l'Assistant Editeur Graphique ?";
+			FieldNotFound = "Le champ {0} n'existe pas";
 			DepthAxis = "Axe de profondeur";
 			PieOther = "Autre";
 			ShapeGallery1 = "abc";
@@ -182,7 +182,7 @@ namespace Steema.TeeChart.Languages
 			// This holds two pairs, so there are four segments and the same even-count rule
 			// applies.
 			EMFFilter = "Metafiles Avancés(*.emf)|*.emf|Metafiles (*.wmf)|*.wmf";
-			ExportPanelNotSet = "Les propriétés du panneau n''ont pas le format d''exportation";
+			ExportPanelNotSet = "Les propriétés du panneau n'ont pas le format d'exportation";
 			Normal = "Normal";
 			NoBorder = "Pas de bordure";
 			Dotted = "Pointillé";
@@ -220,7 +220,7 @@ namespace Steema.TeeChart.Languages
 			CanNotFindTempPath = "Ne peut pas trouver le dossier Temp";
 			CanNotCreateTempChart = "Ne peut pas créer le fichier temporaire";
 			CanNotEmailChart = "Ne peut pas envoyer le graphique par e-mail. Erreur Mapi: {0}";
-			SeriesDelete = "Série effacée: Valeur d''indice {0} hors limite (0 à {1}).";
+			SeriesDelete = "Série effacée: Valeur d'indice {0} hors limite (0 à {1}).";
 			GalleryPolar = "Polaire";
 			GalleryCandle = "Chandelier";
 			GalleryVolume = "Volume";
@@ -246,8 +246,8 @@ namespace Steema.TeeChart.Languages
 			GalleryPyramid = "Pyramide";
 			GalleryMap = "Carte";
 			PolyDegreeRange = "Le degré polynomial doit être entre 1 et 20";
-			AnswerVectorIndex = "L''index de la réponse du vecteur doit être entre 1 et {0}";
-			FittingError = "Ne peut pas réaliser l''ajustement";
+			AnswerVectorIndex = "L'index de la réponse du vecteur doit être entre 1 et {0}";
+			FittingError = "Ne peut pas réaliser l'ajustement";
 			// This second assignment replaces the "Plage de Période" text set above, so
 			// PeriodRange ends with this wording.
 			PeriodRange = "La Période doit être >= 0";
@@ -278,9 +278,9 @@ namespace Steema.TeeChart.Languages
 			TeeFiles = "Fichiers graphiques";
 			GallerySamples = "Autre";
 			GalleryStats = "Stats";
-			CannotFindEditor = "Ne peut pas trouver l''Editeur de Séries: {0}";
-			CannotLoadChartFromURL = "Code Erreur: {0} lors du téléchargement du graphique à partir de l''URL: {1}";
-			CannotLoadSeriesDataFromURL = "Code Erreur: {0} lors du téléchargement des données de séries à partir de l''URL: {1}";
+			CannotFindEditor = "Ne peut pas trouver l'Editeur de Séries: {0}";
+			CannotLoadChartFromURL = "Code Erreur: {0} lors du téléchargement du graphique à partir de l'URL: {1}";
+			CannotLoadSeriesDataFromURL = "Code Erreur: {0} lors du téléchargement des données de séries à partir de l'URL: {1}";
 			Test = "Test...";
 			ValuesDate = "Date";
 			ValuesOpen = "Ouvrir";
@@ -312,11 +312,11 @@ namespace Steema.TeeChart.Languages
 			CommanMsgZoomLabel = "Déplacer avec la souris {0} pour le zoomer";
 			CommanMsgDepthLabel = "Déplacer avec la souris {0} pour changer sa taille 3D";
 			CommanMsgNormalLabel = "Bouton gauche de la souris pour zoomer, bouton droit pour défiler";
-			CommanMsgNormalPieLabel = "Déplacer avec la souris une tranche du camembert pour l''exploser";
+			CommanMsgNormalPieLabel = "Déplacer avec la souris une tranche du camembert pour l'exploser";
 			CommanMsgPieExploding = "Tranche: {0} Explosé: {1} %%";
 			TriSurfaceLess = "Le nombre de points doit être >= 4";
 			TriSurfaceAllColinear = "Tous les points sont colinéaires";
-			TriSurfaceSimilar = "Les points sont similaires - impossible d''exécuter";
+			TriSurfaceSimilar = "Les points sont similaires - impossible d'exécuter";
 			GalleryTriSurface = "Surf. Triangle";
 			AllSeries = "Toutes les Séries";
 			Edit = "Editer";
@@ -331,12 +331,12 @@ namespace Steema.TeeChart.Languages
 			RotateTool = "Tourner";
 			ImageTool = "Image";
 			MarksTipTool = "Marques dynamiques";
-			CantDeleteAncestor = "Impossible d''effacer l''ancêtre";
+			CantDeleteAncestor = "Impossible d'effacer l'ancêtre";
 			Load = "Charger...";
             DefaultDemoTee = "http://www.charts.example/demo.ten";
 			NoSeriesSelected = "Pas de série sélectionnée";
 			CandleBar = "Barre";
-			CandleNoOpen = "Pas d''ouverture";
+			CandleNoOpen = "Pas d'ouverture";
 			CandleNoClose = "Pas de clôture";
 			NoLines = "Pas de Lignes";
 			NoHigh = "Pas de haut";

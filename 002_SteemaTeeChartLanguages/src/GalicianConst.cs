@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Languages
 			AxisLogNotPositive = "Valores Min. e Max. do Eixo Logar\u00edtmico deben ser >= 0";
 			AxisLabelSep = "% Separaci\u00f3n de etiquetas debe ser > 0";
 			AxisIncrementNeg = "Incremento do eixo debe ser >= 0";
-			AxisMinMax = "Valor m\u00ednimo do eixo debe ser <= M\u00ednimo";
+			AxisMinMax = "Valor m\u00ednimo do eixo debe ser <= M\u00e1ximo";
 			AxisMaxMin = "Valor m\u00e1ximo de eixo debe ser >= M\u00ednimo";
 			AxisLogBase = "Base do eixo logar\u00edtmico debe ser >= 2";
 			MaxPointsPerPage = "N\u00famero de puntos por p\u00e1xina debe ser >= 0";

@@ -46,7 +46,7 @@ namespace Steema.TeeChart.Languages
             // Two %s slots. Reordering the words in a translation does not reorder the arguments,
             // so the first %s always gets the first value.
             Steema.TeeChart.Texts.DefaultPercentOf = "%s of %s";
-            Steema.TeeChart.Texts.DefaultPercentOf2 = "%s'+#13+'of %s";
+            Steema.TeeChart.Texts.DefaultPercentOf2 = "%s\nof %s";
             Steema.TeeChart.Texts.AxisTitle = "Axis Title";
             Steema.TeeChart.Texts.AxisLabels = "Axis Labels";
             Steema.TeeChart.Texts.RefreshInterval = "Refresh Interval must be between 0 and 60";
@@ -451,10 +451,10 @@ namespace Steema.TeeChart.Languages
             Steema.TeeChart.Texts.GridTranspose = "3D Grid Transpose";
             Steema.TeeChart.Texts.FunctionCompress = "Compression";
             Steema.TeeChart.Texts.ExtraLegendTool = "Extra Legend";
-            Steema.TeeChart.Texts.FunctionCLV = "Close Location'#13'Value";
-            Steema.TeeChart.Texts.FunctionOBV = "On Balance'#13'Volume";
-            Steema.TeeChart.Texts.FunctionCCI = "Commodity'#13'Channel Index";
-            Steema.TeeChart.Texts.FunctionPVO = "Volume'#13'Oscillator";
+            Steema.TeeChart.Texts.FunctionCLV = "Close Location\nValue";
+            Steema.TeeChart.Texts.FunctionOBV = "On Balance\nVolume";
+            Steema.TeeChart.Texts.FunctionCCI = "Commodity\nChannel Index";
+            Steema.TeeChart.Texts.FunctionPVO = "Volume\nOscillator";
             Steema.TeeChart.Texts.SeriesAnimTool = "Series Animation";
             // Unlike the menu captions, this & is part of the displayed name rather than a
             // mnemonic marker. Whether it is shown depends on the control that draws it.

@@ -636,7 +636,7 @@ namespace Steema.TeeChart.Languages
 "PAGE NUMBER=PAGE NUMBER",
 "ROTATE=Elforgatás",
 "USE Y ORIGIN=USE Y ORIGIN",
-"YES=Ja",
+"YES=Igen",
 "PERIOD=Periódus",
 "UP=Fel",
 "DOWN=Le",

@@ -276,8 +276,8 @@ namespace Steema.TeeChart.Languages
             Steema.TeeChart.Texts.GalleryWindRose = "나침판형";
             Steema.TeeChart.Texts.GalleryClock = "시계형";
             Steema.TeeChart.Texts.GalleryColorGrid = "색그리드형";
-            Steema.TeeChart.Texts.GalleryBoxPlot = "가로 BoxPlot형";
-            Steema.TeeChart.Texts.GalleryHorizBoxPlot = "세로 BoxPlot형";
+            Steema.TeeChart.Texts.GalleryBoxPlot = "세로 BoxPlot형";
+            Steema.TeeChart.Texts.GalleryHorizBoxPlot = "가로 BoxPlot형";
             Steema.TeeChart.Texts.GalleryBarJoin = "막대 연결형";
             Steema.TeeChart.Texts.GallerySmith = "스미스형";
             Steema.TeeChart.Texts.GalleryPyramid = "피라미드형";

@@ -457,7 +457,7 @@ namespace Steema.TeeChart.Languages
 			Texts.AsPCX="jako PCX";
 			Texts.PCXFilter="Pliki PCX (*.pcx)|*.pcx";
 			Texts.AsTIFF="jako TIFF";
-			Texts.PCXFilter="Pliki TIF (*.tif)|*.tif";
+			Texts.TIFFFilter="Pliki TIF (*.tif)|*.tif";
 
 			Texts.Property="Właściwości";
 			Texts.Value="Wartość";

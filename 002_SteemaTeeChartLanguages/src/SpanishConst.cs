@@ -31,7 +31,7 @@ namespace Steema.TeeChart.Languages
             Steema.TeeChart.Texts.AxisLogNotPositive="Valores Min y Max de Eje Logarítmico deben ser >= 0";
             Steema.TeeChart.Texts.AxisLabelSep="% Separación de etiquetas debe ser > 0";
             Steema.TeeChart.Texts.AxisIncrementNeg="Incremento de eje debe ser >= 0";
-            Steema.TeeChart.Texts.AxisMinMax="Valor mínimo de eje debe ser <= Mínimo";
+            Steema.TeeChart.Texts.AxisMinMax="Valor mínimo de eje debe ser <= Máximo";
             Steema.TeeChart.Texts.AxisMaxMin="Valor máximo de eje debe ser >= Mínimo";
             Steema.TeeChart.Texts.AxisLogBase="Base de eje logarítmico debe ser >= 2";
             Steema.TeeChart.Texts.MaxPointsPerPage="Número de puntos por página debe ser >= 0";

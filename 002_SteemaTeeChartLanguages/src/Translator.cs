@@ -94,13 +94,13 @@ namespace Steema.TeeChart.Languages
     }
 
     /// <summary>
-    /// A prefix as the last character makes s[i+1] throw IndexOutOfRangeException.
+    /// No prefix, or a prefix as the last character, gives no hot key.
     /// </summary>
     private char GetHotKey(string s)
     {
       int i;
       i=s.IndexOf(HotKeyPrefix);
-      if (i<0)
+      if (i<0 || i==s.Length-1)
         return Char.MinValue;
       else
         return s[i+1];
@@ -138,8 +138,7 @@ namespace Steema.TeeChart.Languages
       // These one-character texts are never translated.
       if ((s!= "?") && (s != "%") && (s != "0"))
       {
-        // The result of Trim is discarded, so s keeps any surrounding spaces.
-        s.Trim();
+        s=s.Trim();
         if (s.Length>0)
         {
           dots=false;
@@ -156,7 +155,7 @@ namespace Steema.TeeChart.Languages
           // Keys are looked up in upper case with the hot key, a trailing colon and then a
           // trailing "..." removed. For example "&Save As...:" is looked up as "SAVE AS".
           upperCase=stripped.ToUpper();
-          if (upperCase[upperCase.Length-1]==':')
+          if (upperCase.Length>0 && upperCase[upperCase.Length-1]==':')
           {
             colon=true;
             upperCase=upperCase.Remove(upperCase.Length-1,1);
@@ -180,15 +179,16 @@ namespace Steema.TeeChart.Languages
               {
                 // With HotKeyAtEnd the original letter is appended, so "&File" with the
                 // translation "Datei" becomes "Datei(&F)".
-                s=s+"("+HotKeyPrefix+Char.ToUpper(hotKey)+")";
+                if (hotKey!=Char.MinValue)
+                  s=s+"("+HotKeyPrefix+Char.ToUpper(hotKey)+")";
               }
               else
               {
                 // Otherwise the first letter or digit not yet used in hotKeyList becomes the hot
-                // key, which keeps keys unique across one translated form. If every character is
-                // taken, the text gets no hot key.
+                // key, which keeps keys unique across one translated form, whatever their case. If
+                // every character is taken, the text gets no hot key.
                 for (t=0;t<s.Length;t++)
-                  if (Char.IsLetterOrDigit(s,t) && (hotKeyList.IndexOf(s[t])==-1))
+                  if (Char.IsLetterOrDigit(s,t) && (hotKeyList.ToUpper().IndexOf(Char.ToUpper(s[t]))==-1))
                   {
                     hotKeyList=hotKeyList+s[t];
                     if (t==0)
@@ -221,6 +221,7 @@ namespace Steema.TeeChart.Languages
       g = Graphics.FromHwnd (c.Handle);
       width = g.MeasureString (newText, c.Font).ToSize().Width;
       float originalWidth = g.MeasureString (c.Text, c.Font).ToSize().Width;
+      g.Dispose();
       c.Text = newText;
       // Right-aligned labels are moved left by the growth in text width so their right edge stays
       // fixed. A label 40 px wide that now needs 55 px moves 15 px left.

@@ -21,7 +21,7 @@ internal sealed class TurkishConst : Steema.TeeChart.Texts
 		English.SetTexts();
 		
 		LegendFirstValue = "İlk Açıklayıcı değeri > 0 olmalı";
-		LegendColorWidth = "Açıklayıcı Renk Genişliği %0''dan büyük olmalı";
+		LegendColorWidth = "Açıklayıcı Renk Genişliği %0'dan büyük olmalı";
 		
 		SeriesSetDataSource = "Veri kaynağını doğrulamak için gerekli ana grafik mevcut değil" ;
 		// The {0} placeholder receives one argument when formatted. The placeholder count must
@@ -143,7 +143,7 @@ internal sealed class TurkishConst : Steema.TeeChart.Texts
 		ClearImage = "&Temizle";
 		BrowseImage = "&Gözat...";
 		WizardSureToClose = "TeeChart Sihirbazını kapatmak istediğinize emin misiniz ?";
-		FieldNotFound = "% alanı mevcut değil";
+		FieldNotFound = "{0} alanı mevcut değil";
 		DepthAxis = "Derinlik Ekseni";
 		PieOther = "Diğer";
 		ShapeGallery1 = "abc";
@@ -330,10 +330,10 @@ internal sealed class TurkishConst : Steema.TeeChart.Texts
 		CommanMsgChart = "Grafik";
 		CommanMsgPanel = "Panel";
 		
-		CommanMsgRotateLabel = "Döndürmek için {0} ''yi sürükleyin";
-		CommanMsgMoveLabel = "Taşımak için {0}'' yi sürükleyin";
-		CommanMsgZoomLabel = "Büyütmek için {0}'' yi sürükleyin";
-		CommanMsgDepthLabel = "3B''yi ayarlamak için {0}''yi sürükleyin";
+		CommanMsgRotateLabel = "Döndürmek için {0} 'yi sürükleyin";
+		CommanMsgMoveLabel = "Taşımak için {0}' yi sürükleyin";
+		CommanMsgZoomLabel = "Büyütmek için {0}' yi sürükleyin";
+		CommanMsgDepthLabel = "3B'yi ayarlamak için {0}'yi sürükleyin";
 		CommanMsgNormalLabel = "Büyütmek için Sol düğmesini, kaydırmak için Sağ düğmesini sürükleyin";
 		CommanMsgNormalPieLabel = "Pasta dilimini patlatmak için o dilimi sürükleyin";
 		CommanMsgPieExploding = "Dilim: {0} Patlama: {1} %%";

@@ -216,7 +216,7 @@ namespace Steema.TeeChart.Languages
             Exploded = "Exploded";
             Shadow = "Тінь";
             SemiPie = "Напів-труба";
-            Rectangle = "Трикутник";
+            Rectangle = "Прямокутник";
             VertLine = "Верт. лінія";
             HorizLine = "Гориз. лінія";
             Line = "Лінія";
@@ -415,9 +415,7 @@ namespace Steema.TeeChart.Languages
             SelfStack = "Само скомпонований";
             DarkPen = "Темна границя";
             SelectFolder = "Оберіть папку з базою даних";
-            // The doubled apostrophe is written as two characters in a C# string. C# does not
-            // collapse it.
-            ADOConnection = "&Зв''язок:";
+            ADOConnection = "&Зв'язок:";
             FunctionSmooth = "Згладжування";
             FunctionCross = "Точки схрещення";
             GridTranspose = "Переміщення 3D сітки";
@@ -446,7 +444,7 @@ namespace Steema.TeeChart.Languages
             Cover = "Покриття";
             Cone = "Конус";
             PieTool = "Частини пирога";
-            ColorGridSeriesRangeExceed = "Els valors superen el rang permès en una ColorGrid regular";
+            ColorGridSeriesRangeExceed = "Значення перевищують допустимий діапазон для звичайної ColorGrid";
         }
     }
 }
