@@ -84,14 +84,16 @@ namespace Tests
       using (Form1 form = Ui.Open())
       {
         Ui.Load(form, Ui.Clusters(dir, "txt"));
+        float[][] fresh = Ui.Weights(form);
+        Assert.Empty(Ui.Press(form, "btnLoadWeights", "OK", (string)null));
+        Assert.Equal(fresh, Ui.Weights(form));
+        Assert.False(Ui.Get<CheckBox>(form, "chkContinueWeights").Checked);
         Assert.Equal(new[] { "The SOM weights in file has size of 4 x 4\r\nCurrent SOM has size of 20 x 15\r\nThe Output Map is resized!" },
           Ui.Press(form, "btnLoadWeights", "OK", file));
         Assert.Equal(4, Ui.Get<int>(form, "y_neurons"));
         Assert.Equal(saved, Ui.Weights(form));
         Assert.Equal("The weights are loaded!", Ui.Get<Label>(form, "lblStatus").Text);
         Assert.Equal(480, Ui.Get<System.Drawing.Bitmap>(form, "bmpOriginalOutput").Width);
-        Assert.Empty(Ui.Press(form, "btnLoadWeights", "OK", (string)null));
-        Assert.Equal(saved, Ui.Weights(form));
 
         string broken = Path.Combine(dir, "broken.dat");
         File.WriteAllBytes(broken, new byte[] { 4, 0, 0 });

@@ -619,7 +619,7 @@ namespace TELDETRO
 					else MessageBox.Show("Error in saving SOM weights to file","Writing SOM Weights",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				}
 		}
-		private void LoadWeight()
+		private bool LoadWeight()
 		{
 			int i,j,k;
 			if (blnVietnamese) lblStatus.Text="Load trọng số từ file nhị phân... ";
@@ -634,8 +634,12 @@ namespace TELDETRO
 			objFileDialog.RestoreDirectory=true;
 			objFileDialog.ShowDialog();
 			string file_name=objFileDialog.FileName;
-			// A cancelled dialog returns an empty name, and the current weights stay.
-			if (file_name=="") return;
+			// A cancelled dialog returns an empty name: the current weights stay and nothing is rebuilt.
+			if (file_name=="")
+			{
+				lblStatus.Text="";
+				return false;
+			}
 			System.IO.FileStream stream=null;
 			System.IO.BinaryReader reader=null;
 			try
@@ -694,15 +698,15 @@ namespace TELDETRO
 			if (stream !=null) stream.Close();
 			lblStatus.ForeColor = Color.Blue;
 			lblStatus.Refresh();		
-
+			return true;
     }
 		private void btnSaveWeights_Click(object sender, System.EventArgs e)
 		{
 			SaveWeight();
 		}
-		private void LoadTrainedWeight()
+		private bool LoadTrainedWeight()
 		{
-			LoadWeight();
+			if (!LoadWeight()) return false;
 			// The table is rebuilt from the loaded weights before the image is generated from it.
 			building_win_table();
 			intX0=0;
@@ -719,6 +723,7 @@ namespace TELDETRO
 			// bmpOutput is replaced with a 24-bit copy of the new original image.
 			bmpOutput.Dispose();
 			bmpOutput=bmpOriginalOutput.Clone(cloneRect, System.Drawing.Imaging.PixelFormat.Format24bppRgb); 
+			return true;
 		}
 
 

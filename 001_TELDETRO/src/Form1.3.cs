@@ -17,7 +17,7 @@ namespace TELDETRO
 
 		private void btnLoadWeights_Click(object sender, System.EventArgs e)
 		{
-			LoadTrainedWeight();
+			if (!LoadTrainedWeight()) return;
 			// The win table must be built before GenerateOutputImage, which reads it to choose
 			// winner or blank images.
 			building_win_table();
