@@ -66,6 +66,7 @@ namespace Tests
         Ui.Press(form, "btnTraining");
         Assert.Equal(35, error.Count);
         Assert.Equal(35, Ui.Get<Line>(form, "sse_line").Count);
+        Assert.Equal(Ui.Get<System.Drawing.Bitmap>(form, "bmpHexaOutput").Size, Ui.Get<PictureBox>(form, "PictOutBox").Image.Size);
       }
     }
 

@@ -452,6 +452,8 @@ namespace TELDETRO
 				calculateHexaColor();
 				GenerateHexaOutputMap();
                 chkShowHexaTopo.Checked = true;
+				// Already ticked, the box raises no change, so the new hexagonal map is shown here.
+				redraw_output();
 
             }
 		}

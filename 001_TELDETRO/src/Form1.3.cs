@@ -47,6 +47,7 @@ namespace TELDETRO
 			calculateHexaColor();
 			GenerateHexaOutputMap();
 			chkShowHexaTopo.Checked=true;			
+			redraw_output();
 			if (blnVietnamese)   lblStatus.Text = "Trọng số đã được tải từ file!";
 			else
 				if (blnJapanese)   lblStatus.Text = "ウェイトをロードした!";
