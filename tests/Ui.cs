@@ -93,15 +93,16 @@ namespace Tests
             messages.Add((string)text.GetValue(f));
             Click(f, messageAnswer);
           }
-          else if (fileName != null && files.Peek() == null)
-          {
-            files.Dequeue();
-            Click(f, "Cancel");
-          }
           else if (fileName != null)
           {
-            fileName.Text = files.Dequeue();
-            Click(f, "Open", "Save");
+            string path = files.Dequeue();
+            if (path == null)
+              Click(f, "Cancel");
+            else
+            {
+              fileName.Text = path;
+              Click(f, "Open", "Save");
+            }
           }
           else
             Click(f, "OK");

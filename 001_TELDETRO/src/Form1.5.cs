@@ -236,13 +236,11 @@ namespace TELDETRO
 						n = j * x_neurons + i;
 
 						// The nearest centre is chosen by the squared Euclidean distance.
-						if (fDistance > Math.Abs(
-						   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
-						   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n])))
+						float fCentre = (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+						   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]);
+						if (fDistance > fCentre)
 						{
-							fDistance = Math.Abs(
-							   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
-							   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]));
+							fDistance = fCentre;
 							intClickX = i;
 							intClickY = j;
 						}
@@ -306,13 +304,11 @@ namespace TELDETRO
 						{
 							n = j * x_neurons + i;
 
-							if (fDistance > Math.Abs(
-							   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
-							   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n])))
+							float fCentre = (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
+							   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]);
+							if (fDistance > fCentre)
 							{
-								fDistance = Math.Abs(
-								   (intMiddleX - x_center[n]) * (intMiddleX - x_center[n]) +
-								   (intMiddleY - y_center[n]) * (intMiddleY - y_center[n]));
+								fDistance = fCentre;
 								intClickX = i;
 								intClickY = j;
 							}
