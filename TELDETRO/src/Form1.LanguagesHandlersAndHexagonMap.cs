@@ -615,9 +615,6 @@ namespace TELDETRO
                 m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + b[j].ToString()+ "\t" + c[j].ToString()+ "\t" + d[j].ToString());
             }
             m_objOutput.Close();
-            iMinSample = 0;
-            iMaxSample = 0;
-            iBlueSample = 0;
         }
 
         /// <summary>
@@ -644,8 +641,8 @@ namespace TELDETRO
             // fScaleX and fScaleY map picture-box pixels back to bitmap pixels. For example, a 400
             // px box showing a 1200 px window gives a scale of 1/3. intX0 and intY0 store the
             // window's origin.
-            fScaleX = (float)(Convert.ToDouble(PictOutBox.Width)/Convert.ToDouble(w));
-            fScaleY = (float)(Convert.ToDouble(PictOutBox.Height)/Convert.ToDouble(h));
+            fScaleX = (float)(Convert.ToDouble(PictOutBox.Width)/w);
+            fScaleY = (float)(Convert.ToDouble(PictOutBox.Height)/h);
             intX0 = x0;
             intY0 = y0;
             r = new System.Drawing.RectangleF(x0, y0, w, h);
@@ -674,7 +671,6 @@ namespace TELDETRO
             // Convert.ToInt16 rounds to the nearest integer, so m is the rounded half-width of a
             // hexagon. If rad*sin60 goes past 32767 it throws OverflowException.
             int m = Convert.ToInt16(sin60 * rad);
-            int h = rad / 2;
             for (j = 0; j < y_neurons; j++)
             {
                 // Odd rows are pushed right by m and even rows pulled back by m, so neighbouring
@@ -797,23 +793,13 @@ namespace TELDETRO
         {
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmpHexaOutput);
             g.FillRectangle(System.Drawing.Brushes.WhiteSmoke, 0, 0, bmpHexaOutput.Width , bmpHexaOutput.Height );
-            System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Color.Red, 4);            
             int x = 0;
             int y = 0;
             int pos;
-            int m = Convert.ToInt16(sin60 * rad);
-            int h = rad / 2;
             int b;
             string strString = "";
             for (y = 0; y < y_neurons; y++)
             {
-                // The pen colour depends on the row, but p is never used for drawing in this
-                // method.
-                p.Dispose();
-                if (y == 0) p = new System.Drawing.Pen(System.Drawing.Color.Wheat, 4);
-                else if (y == 1) p = new System.Drawing.Pen(System.Drawing.Color.Red, 4);
-                else if (y == 2) p = new System.Drawing.Pen(System.Drawing.Color.Blue, 4);
-                else p = new System.Drawing.Pen(System.Drawing.Color.Green, 4);
                 for (x = 0; x < x_neurons; x++)
                 {
                     pos = y * x_neurons + x;
@@ -842,7 +828,6 @@ namespace TELDETRO
                     b1.Dispose();
                 }
             }
-            p.Dispose();
             g.Dispose();
         }
 

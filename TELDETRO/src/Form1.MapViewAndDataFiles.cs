@@ -28,7 +28,6 @@ namespace TELDETRO
 					iNeuron1 = i * x_neurons + j;
 					iNumberOfNeighbors = 0;
 					hexaNeuronColorDistance[iNeuron1] = 0;
-					string strN = "";
 					for (int idy = 0; idy < y_neurons; idy++)
 					{
 						for (int idx = 0; idx < x_neurons; idx++)
@@ -43,8 +42,6 @@ namespace TELDETRO
 								{
 									hexaNeuronColorDistance[iNeuron1] = hexaNeuronColorDistance[iNeuron1] +
 										DistanceTwoHexaNeurons(iNeuron1, iNeuron2);
-
-									strN = strN + idy + "," + idx + "   ";
 
 									iNumberOfNeighbors = iNumberOfNeighbors + 1;
 								}
@@ -114,8 +111,8 @@ namespace TELDETRO
 
 				// fScaleX and fScaleY turn box pixels into bitmap pixels for the mouse handler.
 				// They must be set from the same width and height as the clone.
-				fScaleX = (float)(Convert.ToDouble(PictOutBox.Width) / Convert.ToDouble(intWidth));
-				fScaleY = (float)(Convert.ToDouble(PictOutBox.Height) / Convert.ToDouble(intHeight));
+				fScaleX = (float)(Convert.ToDouble(PictOutBox.Width) / intWidth);
+				fScaleY = (float)(Convert.ToDouble(PictOutBox.Height) / intHeight);
 				intX0 = intX;
 				intY0 = intY;
 				RectangleF rec = new RectangleF(intX, intY, intWidth, intHeight);
@@ -136,8 +133,8 @@ namespace TELDETRO
 				if (intX + intWidth > bmpHexaOutput.Width) intX = bmpHexaOutput.Width - intWidth;
 				if (intY + intHeight > bmpHexaOutput.Height) intY = bmpHexaOutput.Height - intHeight;
 				
-				fScaleX = (float)(Convert.ToDouble(PictOutBox.Width) / Convert.ToDouble(intWidth));
-				fScaleY = (float)(Convert.ToDouble(PictOutBox.Height) / Convert.ToDouble(intHeight));
+				fScaleX = (float)(Convert.ToDouble(PictOutBox.Width) / intWidth);
+				fScaleY = (float)(Convert.ToDouble(PictOutBox.Height) / intHeight);
 				intX0 = intX;
 				intY0 = intY;
 				RectangleF rec = new RectangleF(intX, intY, intWidth, intHeight);
@@ -500,8 +497,7 @@ namespace TELDETRO
 
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				Stream myStream;
-				myStream = saveFileDialog.OpenFile();
+				Stream myStream = saveFileDialog.OpenFile();
 				if (myStream != null)
 				{
 					try
@@ -648,11 +644,9 @@ namespace TELDETRO
 				if (open.FileName.Length == 0) return;
 				string fileFirst = open.FileName;
 
-				string strExtension;
-				strExtension = "";
 				// The extension is taken from the last three characters of the file name. A name
 				// shorter than three characters throws and is caught by the outer handler.
-				strExtension = fileFirst[fileFirst.Length - 3].ToString() +
+				string strExtension = fileFirst[fileFirst.Length - 3].ToString() +
 					fileFirst[fileFirst.Length - 2].ToString() +
 					fileFirst[fileFirst.Length - 1].ToString();
 				strExtension = strExtension.ToLower();
@@ -783,7 +777,6 @@ namespace TELDETRO
 			// A comma is appended so that the last field is also closed by a separator. For
 			// "a,b,c" with index 1 this returns "b".
 			string strOut = strIn + ",";
-			string strTmp = "";
 
 			iCount = 0;
 			i = 0;
@@ -812,8 +805,7 @@ namespace TELDETRO
 			iLast = i;
 
 			// The length subtracts 1 to drop the closing comma.
-			strTmp = strOut.Substring(iFirst, iLast - iFirst - 1);
-			return strTmp;
+			return strOut.Substring(iFirst, iLast - iFirst - 1);
 		}
 
 

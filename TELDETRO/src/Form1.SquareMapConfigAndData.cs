@@ -135,7 +135,7 @@ namespace TELDETRO
 			if (chkPrintNeuronNumber.Checked)
 				graph.DrawString((System.Convert.ToString(neuron_x) + ":" + System.Convert.ToString(neuron_y)),
 					fontID,Brushes.CadetBlue,
-					System.Convert.ToInt32((intNeuronWidth / 2) - 20),System.Convert.ToInt32((intNeuronHeight / 2) - 25));
+					( (intNeuronWidth / 2) - 20),((intNeuronHeight / 2) - 25));
 			if (chkShowDistanceNeuron.Checked)
 			{
 				if (neuron_x != (x_neurons - 1))
@@ -211,7 +211,6 @@ namespace TELDETRO
 
 			Graphics graph =  Graphics.FromImage(bmpNeuron);
 			Font fontID = new Font("Arial",12);
-			Font fontID2 = new Font("Arial",10);
 			graph.FillRectangle(brush_gray,0,0,bmpNeuron.Width,bmpNeuron.Height);
 			graph.DrawRectangle(Pens.Chocolate, 15, 15, (intNeuronWidth-30),(intNeuronHeight-30));
 			if (chkPrintNeuronNumber.Checked)
@@ -230,7 +229,7 @@ namespace TELDETRO
 					graph.FillRectangle(brush_white,intNeuronSpace,0,bmpNeuron.Width-2*intNeuronSpace,10);
 			}
 			brush_gray.Dispose(); brush_red.Dispose(); brush_green.Dispose(); brush_blue.Dispose(); brush_white.Dispose();
-			fontID.Dispose(); fontID2.Dispose();
+			fontID.Dispose();
 			graph.Dispose();
 			return bmpNeuron;
 		}
@@ -356,7 +355,6 @@ namespace TELDETRO
 			try
 			{
 				sConfigFileName = Environment.CurrentDirectory + "\\som_config.txt";
-				c = "";
 				m_objInput = new StreamReader(sConfigFileName);
 
 				//read the max number of inputs
@@ -589,7 +587,6 @@ namespace TELDETRO
 				TrainingError = new ArrayList();
 				NeughborDistance = new ArrayList();
 				LearningRate = new ArrayList();
-				LearningRate = new ArrayList();
 				find_data_range();
 				hScrollBarSelectTrainingData.Minimum = 1;
 				// The scroll bar is 1-based, from 1 to the number of samples. Its handler
@@ -665,8 +662,8 @@ namespace TELDETRO
 			X.Add(fTrainingSetIn[j,i]);
 			// The axis is fixed to the data range over all samples, so switching samples does not
 			// rescale the chart.
-			tChartViewX.Axes.Left.Maximum = (double)data_max;
-			tChartViewX.Axes.Left.Minimum = (double)data_min;
+			tChartViewX.Axes.Left.Maximum = data_max;
+			tChartViewX.Axes.Left.Minimum = data_min;
 			tChartViewX.AutoRepaint =true;
 			tChartViewX.Refresh();
 		}

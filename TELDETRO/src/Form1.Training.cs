@@ -55,9 +55,7 @@ namespace TELDETRO
 		}
 		private float euclidean_distance(int x, int y, int x_win, int y_win)
 		{
-			float distance;
-			distance=(x_win-x)*(x_win-x)+(y_win-y)*(y_win-y);
-			return (float)Math.Sqrt(distance);
+			return (float)Math.Sqrt((x_win-x)*(x_win-x)+(y_win-y)*(y_win-y));
 		}
 		private float linear_hat(float sigma, float distance)
 		{
@@ -79,7 +77,7 @@ namespace TELDETRO
 				float temp=distance*distance/(sigma*sigma);
 				// (1 − d²/σ²)·exp(−inhib·d²/σ²) is positive inside sigma, zero at sigma and
 				// negative outside it.
-				return ((float)(1-temp))*(float)Math.Exp(-inhib*temp);
+				return (1-temp)*(float)Math.Exp(-inhib*temp);
 			}
 			else return 0;
 		}
@@ -464,7 +462,7 @@ namespace TELDETRO
 			//trọng số sẽ được khởi tạo là ngẫu nhiên trong khoảng [-1,1]
 			for (neuron_index=0;neuron_index<intNumberOfOutputs;neuron_index++)
 				for (input_index=0;input_index<intNumberOfInput;input_index++)
-					neuron[neuron_index].weights[input_index]=(float)-1+2*(float)m_objRandom.NextDouble();
+					neuron[neuron_index].weights[input_index]=-1+2*(float)m_objRandom.NextDouble();
 		}
 
 		private void drawActivatedValue(float sigma)
@@ -649,10 +647,8 @@ namespace TELDETRO
 				stream=System.IO.File.OpenRead(file_name);
 				reader=new System.IO.BinaryReader(stream);
 				prg.Maximum=x_neurons*y_neurons; prg.Minimum=0;
-				int x_neurons_in_file=0;
-				x_neurons_in_file=reader.ReadInt32();
-				int y_neurons_in_file=0;
-				y_neurons_in_file=reader.ReadInt32();
+				int x_neurons_in_file=reader.ReadInt32();
+				int y_neurons_in_file=reader.ReadInt32();
 				// A size mismatch adopts the file's size and reallocates all arrays before
 				// reading, which also re-randomises the weights and clears the win table.
 				if (x_neurons_in_file!=x_neurons ||  y_neurons_in_file!= y_neurons)
