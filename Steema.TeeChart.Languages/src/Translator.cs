@@ -273,18 +273,18 @@ namespace Steema.TeeChart.Languages
 				else if (c is ListBox)
 				{
 					int n;
-					ListBox cb;
+					ListBox lb;
                   
-					cb=(ListBox)c;
-					cb.BeginUpdate();
-					for (n=0;n<cb.Items.Count;n++)
-						if (cb.Items[n] is string)
+					lb=(ListBox)c;
+					lb.BeginUpdate();
+					for (n=0;n<lb.Items.Count;n++)
+						if (lb.Items[n] is string)
 						{
-							txt=cb.Items[n].ToString();
+							txt=lb.Items[n].ToString();
 							if (CanTranslateString(ref txt,ref hotKeyList))
-								cb.Items[n]=txt;
+								lb.Items[n]=txt;
 						}
-					cb.EndUpdate();
+					lb.EndUpdate();
 				}
 			}
         }

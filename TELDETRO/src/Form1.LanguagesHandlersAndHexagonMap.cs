@@ -498,13 +498,13 @@ namespace TELDETRO
             int i,j,k;
             int iSample = 0;
             bool isFound;
-            int iMaxSample = 0;
-            int iMinSample = 0;
-            int iBlueSample = 0;  
-            ArrayList a = new ArrayList();
-            ArrayList b = new ArrayList();
-            ArrayList c = new ArrayList();
-            ArrayList d = new ArrayList();
+            int iOffsetY = 0;
+            int iOffsetX = 0;
+            int iOffsetZ = 0;  
+            ArrayList listX = new ArrayList();
+            ArrayList listY = new ArrayList();
+            ArrayList listZ = new ArrayList();
+            ArrayList listLabel = new ArrayList();
             int[] x = new int[20];
             int[] y = new int[20];
             int[] z = new int[20];
@@ -521,33 +521,33 @@ namespace TELDETRO
                 }
                 if (i == 0) 
                 {
-                    iMinSample = 0;
-                    iMaxSample = 0;
-                    iBlueSample = 0;
+                    iOffsetX = 0;
+                    iOffsetY = 0;
+                    iOffsetZ = 0;
                 }
                 if (i == 1) 
                 {
-                    iMinSample = 0;
-                    iMaxSample = 0;
-                    iBlueSample = 20;
+                    iOffsetX = 0;
+                    iOffsetY = 0;
+                    iOffsetZ = 20;
                 }
                 if (i == 2)
                 {
-                    iMinSample = 5;
-                    iMaxSample = 20;
-                    iBlueSample = 0;
+                    iOffsetX = 5;
+                    iOffsetY = 20;
+                    iOffsetZ = 0;
                 }
                 if (i == 3)
                 {
-                    iMinSample = 0;
-                    iMaxSample = 20;
-                    iBlueSample = 20;
+                    iOffsetX = 0;
+                    iOffsetY = 20;
+                    iOffsetZ = 20;
                 }
                 if (i == 4)
                 {
-                    iMinSample = 10;
-                    iMaxSample = 10;
-                    iBlueSample = 10;
+                    iOffsetX = 10;
+                    iOffsetY = 10;
+                    iOffsetZ = 10;
                 }
                 for (j = 0; j < 20; j++)
                 {
@@ -556,7 +556,7 @@ namespace TELDETRO
                     do
                     {
                         isFound = false;
-                        iSample = iMinSample + m_objRandom.Next(20);
+                        iSample = iOffsetX + m_objRandom.Next(20);
                         for (k = 0; k < 20; k++)
                         {
                             if (iSample == x[k]) isFound = true;
@@ -566,7 +566,7 @@ namespace TELDETRO
                     do
                     {
                         isFound = false;
-                        iSample = iMaxSample + m_objRandom.Next(20);
+                        iSample = iOffsetY + m_objRandom.Next(20);
                         for (k = 0; k < 20; k++)
                         {
                             if (iSample == y[k]) isFound = true;
@@ -576,7 +576,7 @@ namespace TELDETRO
                     do
                     {
                         isFound = false;
-                        iSample = iBlueSample + m_objRandom.Next(20);
+                        iSample = iOffsetZ + m_objRandom.Next(20);
                         for (k = 0; k < 20; k++)
                         {
                             if (iSample == z[k]) isFound = true;
@@ -586,10 +586,10 @@ namespace TELDETRO
                 }
                 for (j = 0; j < 20; j++)
                 {
-                    a.Add(x[j]);
-                    b.Add(y[j]);
-                    c.Add(z[j]);
-                    d.Add("L" + (i + 1).ToString() + "." + (j + 1).ToString());
+                    listX.Add(x[j]);
+                    listY.Add(y[j]);
+                    listZ.Add(z[j]);
+                    listLabel.Add("L" + (i + 1).ToString() + "." + (j + 1).ToString());
                 }
             }
             // The files are written to the current working directory and overwrite any existing
@@ -598,21 +598,21 @@ namespace TELDETRO
             m_objOutput.WriteLine("Index\tX0\tLabel");
             for (j = 0; j < 100; j++)
             {
-                m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + d[j].ToString());
+                m_objOutput.WriteLine(j.ToString() + "\t" + listX[j].ToString() + "\t" + listLabel[j].ToString());
             }
             m_objOutput.Close();
             m_objOutput = new StreamWriter("number_2d_100.txt", false);
             m_objOutput.WriteLine("Index\tX0\tX1\tLabel");
             for (j = 0; j < 100; j++)
             {
-                m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + b[j].ToString() + "\t" + d[j].ToString());
+                m_objOutput.WriteLine(j.ToString() + "\t" + listX[j].ToString() + "\t" + listY[j].ToString() + "\t" + listLabel[j].ToString());
             }
             m_objOutput.Close();
             m_objOutput = new StreamWriter("number_3d_100.txt", false);
             m_objOutput.WriteLine("Index\tX0\tX1\tX2\tLabel");
             for (j = 0; j < 100; j++)
             {
-                m_objOutput.WriteLine(j.ToString() + "\t" + a[j].ToString() + "\t" + b[j].ToString()+ "\t" + c[j].ToString()+ "\t" + d[j].ToString());
+                m_objOutput.WriteLine(j.ToString() + "\t" + listX[j].ToString() + "\t" + listY[j].ToString()+ "\t" + listZ[j].ToString()+ "\t" + listLabel[j].ToString());
             }
             m_objOutput.Close();
         }

@@ -411,15 +411,15 @@ namespace TELDETRO
 		private void DrawConnectionHexa(int neuron_x, int neuron_y)
 		{
 			int i, j, neuron_n, neuron_1, neuron_2, neuron_n_2;
-			int intX1, intY1, intX2, intY2, intXMiddle, intYMiddle, intNeuronWidthHalf;
+			int intX1, intY1, intX2, intY2, intXMiddle, intYMiddle, intFontSize;
 
-			int intNumberOfLines = 2;
-			// Label size and centre offsets are scaled by the zoom so the text appears at about
-			// the same size on screen.
-			intNeuronWidthHalf = Convert.ToInt32(10.0 / fScaleX);
+			int intLineWidth = 2;
+			// The label size is scaled by the zoom so the text appears at about the same size on
+			// screen.
+			intFontSize = Convert.ToInt32(10.0 / fScaleX);
 
 			double fDistance, distance_threshold;
-			Font fontLabel = new Font("Arial", intNeuronWidthHalf);
+			Font fontLabel = new Font("Arial", intFontSize);
 			neuron_n = neuron_x + neuron_y * x_neurons;
 			neuron_1 = win_table[neuron_n, 0];
 			intX1 = x_center[neuron_n];
@@ -444,7 +444,7 @@ namespace TELDETRO
 							// linked.
 							if (fDistance > 0 && fDistance < distance_threshold)
 							{
-								Pen penDrawDistanceLine = new Pen(colorDistanceLine, intNumberOfLines);
+								Pen penDrawDistanceLine = new Pen(colorDistanceLine, intLineWidth);
 								intX2 = x_center[neuron_n_2];
 								intY2 = y_center[neuron_n_2];
 								// The curve's middle control point is pushed off the straight

@@ -93,7 +93,7 @@ namespace TELDETRO
 		private Bitmap GenerateWinnerImage(int neuron_x, int neuron_y, 
 			double right_distance, double upper_distance, double left_distance, double lower_distance)
 		{
-			int LB,sLB;
+			int neuron_number,slot;
 			string sLabel;
 			int v_pgray = System.Convert.ToInt16(right_distance + upper_distance + left_distance + lower_distance);
 			// The sum is divided by the number of real neighbours so the fill is their average:
@@ -150,22 +150,22 @@ namespace TELDETRO
 			sLabel = "";
 			// Row-major index into win_table, matching the j * x_neurons + i layout used in the
 			// distance arrays.
-			LB = neuron_y * x_neurons + neuron_x;
+			neuron_number = neuron_y * x_neurons + neuron_x;
 			RectangleF rect = new RectangleF(20, 20, bmpNeuron.Width - 40, bmpNeuron.Height -40);
 			StringFormat stringFormat = new StringFormat();
 			stringFormat.Alignment = StringAlignment.Center;
 			stringFormat.LineAlignment = StringAlignment.Center;
-			for (sLB=0;sLB<winner_on_neuron;sLB++)
+			for (slot=0;slot<winner_on_neuron;slot++)
 			{
 				// A -1 in the first slot marks a neuron that no sample won. Later -1 entries are
 				// unused slots.
-				if (win_table[LB, 0] != -1)
+				if (win_table[neuron_number, 0] != -1)
 				{
-					if (win_table[LB,sLB]!=-1)
+					if (win_table[neuron_number,slot]!=-1)
 					{
-						if(radViewFirstLabelWord.Checked) sLabel = sLabel + firstWordOnstring(strLabel[win_table[LB, sLB]]) + "; ";
-						else if(radViewLastLabelWord.Checked) sLabel = sLabel + lastWordOnstring(strLabel[win_table[LB, sLB]]) + "; "; 
-						else sLabel = sLabel + strLabel[win_table[LB, sLB]] + "; ";
+						if(radViewFirstLabelWord.Checked) sLabel = sLabel + firstWordOnstring(strLabel[win_table[neuron_number, slot]]) + "; ";
+						else if(radViewLastLabelWord.Checked) sLabel = sLabel + lastWordOnstring(strLabel[win_table[neuron_number, slot]]) + "; "; 
+						else sLabel = sLabel + strLabel[win_table[neuron_number, slot]] + "; ";
 					}
 				}
 			}
@@ -551,12 +551,12 @@ namespace TELDETRO
 			nameCol.ReadOnly = true;
 			style.GridColumnStyles.Add(nameCol);
 
-			DataGridColumnStyle nameCo12 = new DataGridTextBoxColumn();
-			nameCo12.MappingName = "Inputs";
-			nameCo12.HeaderText = "Input values";
-			nameCo12.Width = 100;
-			nameCo12.ReadOnly = true;
-			style.GridColumnStyles.Add(nameCo12);
+			DataGridColumnStyle valueCol = new DataGridTextBoxColumn();
+			valueCol.MappingName = "Inputs";
+			valueCol.HeaderText = "Input values";
+			valueCol.Width = 100;
+			valueCol.ReadOnly = true;
+			style.GridColumnStyles.Add(valueCol);
 
 			InputDataGrid.TableStyles.Add(style);
 			// Marks that the grid now holds a table that must be torn down before the next

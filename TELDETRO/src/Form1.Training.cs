@@ -500,7 +500,7 @@ namespace TELDETRO
 		
 		private void display_win_table()
 		{
-			int i,j,k,url,kk,win;
+			int i,j,k,used_slots,row_count,win;
 			string strColumnName;
 			string strLabelWord="";
 			// <<< Clear the previous varaibles>>
@@ -520,19 +520,19 @@ namespace TELDETRO
 			// Tạo từng dòng trong win_table
 			for (i=0;i<y_neurons;i++)
 			{
-				kk=1;
+				row_count=1;
 				for(j=0;j<x_neurons;j++)
 				{
-					url=0;
+					used_slots=0;
 					// Counts the used slots per cell. The row group for this map row gets as many
 					// table rows as the fullest cell, with at least one.
 					for (k=0;k<winner_on_neuron;k++)
-						if (win_table[i*x_neurons+j,k]!=-1) url=url+1;
+						if (win_table[i*x_neurons+j,k]!=-1) used_slots=used_slots+1;
 					//Max el per neuron
-					if (kk<url) kk=url;
+					if (row_count<used_slots) row_count=used_slots;
 				}
 				//Tao dau dong
-				for (k=0;k<kk;k++)
+				for (k=0;k<row_count;k++)
 				{
 					System.Data.DataRow myRow = myTable.NewRow();
 					if (k==0) myRow["XY"]="Y"+Convert.ToString(i);
