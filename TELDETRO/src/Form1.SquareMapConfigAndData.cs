@@ -46,8 +46,8 @@ namespace TELDETRO
 			btnSaveImage.Enabled =true;
 			calculateHexaColor();
 			GenerateHexaOutputMap();
+			if (chkShowHexaTopo.Checked) redraw_output();
 			chkShowHexaTopo.Checked=true;			
-			redraw_output();
 			if (blnVietnamese)   lblStatus.Text = "Trọng số đã được tải từ file!";
 			else
 				if (blnJapanese)   lblStatus.Text = "ウェイトをロードした!";

@@ -449,9 +449,10 @@ namespace TELDETRO
 				btnSaveImage.Enabled=true;
 				calculateHexaColor();
 				GenerateHexaOutputMap();
+				// Already ticked, the box raises no change, so the new hexagonal map is shown here;
+				// ticking it shows the map through its change handler.
+				if (chkShowHexaTopo.Checked) redraw_output();
                 chkShowHexaTopo.Checked = true;
-				// Already ticked, the box raises no change, so the new hexagonal map is shown here.
-				redraw_output();
 
             }
 		}
